@@ -1,0 +1,10 @@
+namespace garbeto
+{
+	/// <summary>
+	/// An audio sample carries its parameters next to its data buffer.
+	/// </summary>
+	public interface IAudioSample_Const : ISample_Const
+	{
+		IAudioParameters_Const GetParameters();
+	}
+}

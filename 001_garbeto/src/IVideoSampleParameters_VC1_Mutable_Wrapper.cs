@@ -1,0 +1,83 @@
+using System;
+
+namespace garbeto 
+{ 
+  /// <summary>
+  /// Holds the mutable handle and a const view of it. Neither is queried here, and both are freed
+  /// together.
+  /// </summary>
+  internal class IVideoSampleParameters_VC1_Mutable_Wrapper: IVideoSampleParameters_VC1
+  {
+    #region Implementation of IDisposable - Ensures unmanaged resource is properly disposed; See https://msdn.microsoft.com/en-us/library/ms244737.aspx
+    public void Dispose()
+    {
+      Dispose(true);
+      GC.SuppressFinalize(this);
+    }
+
+    protected virtual void Dispose(Boolean disposing)
+    {
+      // The const handle is the only one tested. Both are zeroed below, so a repeated Dispose
+      // returns here.
+      if (_wrappedConstObject == IntPtr.Zero)
+      {
+        return;
+      }
+
+      // Free any other managed objects here if there were any.
+      // Managed objects also have their own Dispose methods that will eventually be called, if needed
+      {
+        // Free base object
+        IVideoSampleParameters_VC1_Mutable_Pinvoke.garbetoCore_IVideoSampleParameters_VC1_Mutable_SharedPtrDeleter(_wrappedObject);
+        _wrappedObject = IntPtr.Zero;
+
+        // Free const object
+        IVideoSampleParameters_VC1_Const_Pinvoke.garbetoCore_IVideoSampleParameters_VC1_Const_SharedPtrDeleter(_wrappedConstObject);
+        _wrappedConstObject = IntPtr.Zero;
+      }
+    }
+
+    ~IVideoSampleParameters_VC1_Mutable_Wrapper()
+    {
+      // Finalizer calls Dispose(false) if there are managed objects, then always frees any unmanaged resources.
+      Dispose(false);
+    }
+    #endregion
+
+    //INSTANCE VARIABLES
+
+    private IntPtr _wrappedObject; //Mutable object
+    private IntPtr _wrappedConstObject; //Const object
+
+
+    //PUBLIC FUNCTIONS
+    public IVideoSampleParameters_VC1_Mutable_Wrapper(IntPtr wrappedObject)
+    {
+      _wrappedObject = wrappedObject;
+
+      // The const view is its own native handle, and Dispose frees it after the mutable one.
+      _wrappedConstObject = IVideoSampleParameters_VC1_Mutable_Pinvoke.garbetoCore_garbeto_IVideoSampleParameters_VC1_ConvertMutableToConst(_wrappedObject);
+    }
+
+    //
+    //PROPERTIES
+    //
+    public IntPtr WrappedObject
+    {
+      get
+      {
+        return _wrappedObject;
+      }
+    }
+
+    public IntPtr WrappedConstObject
+    {
+      get
+      {
+        return _wrappedConstObject;
+      }
+    }
+  } //end IVideoSampleParameters_VC1_Mutable_Wrapper class
+
+
+} //end garbeto namespace
