@@ -28,5 +28,12 @@ namespace garbeto
     public UInt32 _numerator;
   } // endclass
 
+  [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
+  internal struct CapiEditRate
+  {
+    public UInt32 _denominator;
+    public UInt32 _numerator;
+  }
+
   #endregion
  }// enddef namespace garbeto

@@ -19,4 +19,8 @@ namespace garbeto
 		/// </summary>
 		string GetPrettyPrint(UInt32 numberOfSpaces);
 	}
+
+	public interface IAncillaryInfo : IAncillaryInfo_Const, IInfo
+	{
+	}
 }

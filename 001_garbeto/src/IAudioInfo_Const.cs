@@ -11,4 +11,8 @@ namespace garbeto
 		IChannelInfo_Const GetChannelInfo();
 		string GetPrettyPrint(UInt32 numberOfSpaces);
 	}
+
+	public interface IAudioInfo : IAudioInfo_Const, IInfo
+	{
+	}
 }

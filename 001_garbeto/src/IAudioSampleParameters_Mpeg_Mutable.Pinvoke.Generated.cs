@@ -2,8 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security;
 
-using garbeto.Serialization;
-using garbetoCore;
 
 namespace garbeto
 {

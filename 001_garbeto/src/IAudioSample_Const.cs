@@ -7,4 +7,8 @@ namespace garbeto
 	{
 		IAudioParameters_Const GetParameters();
 	}
+
+	public interface IAudioSample : IAudioSample_Const, ISample
+	{
+	}
 }

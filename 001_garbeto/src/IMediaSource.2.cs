@@ -5,6 +5,10 @@ namespace garbeto
 		IVideoParameters_Const GetParameters();
 	}
 
+	public interface IVideoSample : IVideoSample_Const, ISample
+	{
+	}
+
 	public interface IVideoSampleParameters_Const
 	{
 		/// <summary>
@@ -21,6 +25,86 @@ namespace garbeto
 		/// const interface.
 		/// </summary>
 		System.IntPtr WrappedObject { get; }
+	}
+
+	public interface IVideoSampleParameters_DV_Const : IVideoSampleParameters_Const
+	{
+	}
+
+	public interface IVideoSampleParameters_DV : IVideoSampleParameters_DV_Const, IVideoSampleParameters
+	{
+	}
+
+	public interface IVideoSampleParameters_H264_Const : IVideoSampleParameters_Const
+	{
+	}
+
+	public interface IVideoSampleParameters_H264 : IVideoSampleParameters_H264_Const, IVideoSampleParameters
+	{
+	}
+
+	public interface IVideoSampleParameters_MJPEG_Const : IVideoSampleParameters_Const
+	{
+	}
+
+	public interface IVideoSampleParameters_MJPEG : IVideoSampleParameters_MJPEG_Const, IVideoSampleParameters
+	{
+	}
+
+	public interface IVideoSampleParameters_Mpeg1_Const : IVideoSampleParameters_Const
+	{
+	}
+
+	public interface IVideoSampleParameters_Mpeg1 : IVideoSampleParameters_Mpeg1_Const, IVideoSampleParameters
+	{
+	}
+
+	public interface IVideoSampleParameters_Mpeg2_Const : IVideoSampleParameters_Const
+	{
+	}
+
+	public interface IVideoSampleParameters_Mpeg2 : IVideoSampleParameters_Mpeg2_Const, IVideoSampleParameters
+	{
+	}
+
+	public interface IVideoSampleParameters_Mpeg4_Visual_Const : IVideoSampleParameters_Const
+	{
+	}
+
+	public interface IVideoSampleParameters_Mpeg4_Visual : IVideoSampleParameters_Mpeg4_Visual_Const, IVideoSampleParameters
+	{
+	}
+
+	public interface IVideoSampleParameters_ProRes_Const : IVideoSampleParameters_Const
+	{
+	}
+
+	public interface IVideoSampleParameters_ProRes : IVideoSampleParameters_ProRes_Const, IVideoSampleParameters
+	{
+	}
+
+	public interface IVideoSampleParameters_RAW_Const : IVideoSampleParameters_Const
+	{
+	}
+
+	public interface IVideoSampleParameters_RAW : IVideoSampleParameters_RAW_Const, IVideoSampleParameters
+	{
+	}
+
+	public interface IVideoSampleParameters_VC1_Const : IVideoSampleParameters_Const
+	{
+	}
+
+	public interface IVideoSampleParameters_VC1 : IVideoSampleParameters_VC1_Const, IVideoSampleParameters
+	{
+	}
+
+	public interface IVideoSampleParameters_VC3_Const : IVideoSampleParameters_Const
+	{
+	}
+
+	public interface IVideoSampleParameters_VC3 : IVideoSampleParameters_VC3_Const, IVideoSampleParameters
+	{
 	}
 
 	public interface IVideoSourceLegacyWrapper_Const

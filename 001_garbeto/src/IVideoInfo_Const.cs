@@ -15,4 +15,8 @@ namespace garbeto
 		IChannelInfo_Const GetChannelInfo();
 		string GetPrettyPrint(UInt32 numberOfSpaces);
 	}
+
+	public interface IVideoInfo : IVideoInfo_Const, IInfo
+	{
+	}
 }

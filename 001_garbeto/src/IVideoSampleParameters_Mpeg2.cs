@@ -139,4 +139,13 @@ namespace garbeto
 		[DllImport("garbetoCore.dll", CallingConvention = CallingConvention.Cdecl)]
 		public extern static void garbetoCore_IVideoSampleParameters_Mpeg2_Const_SharedPtrDeleter(System.IntPtr wrappedObj);
 	}
+
+	internal class IVideoSampleParameters_Mpeg2_Mutable_Pinvoke
+	{
+		[DllImport("garbetoCore.dll", CallingConvention = CallingConvention.Cdecl)]
+		public extern static System.IntPtr garbetoCore_garbeto_IVideoSampleParameters_Mpeg2_ConvertMutableToConst(System.IntPtr mutableObject);
+
+		[DllImport("garbetoCore.dll", CallingConvention = CallingConvention.Cdecl)]
+		public extern static void garbetoCore_IVideoSampleParameters_Mpeg2_Mutable_SharedPtrDeleter(System.IntPtr wrappedObj);
+	}
 }

@@ -25,4 +25,28 @@ namespace garbeto
 		bool IsEqual(IAudioParameters_Const other);
 		void CopyFrom(IAudioParameters_Const frame);
 	}
+
+	public interface IAudioParameters_A_LAW_Const : IAudioParameters_Const
+	{
+	}
+
+	public interface IAudioParameters_A_LAW : IAudioParameters_A_LAW_Const, IAudioParameters
+	{
+	}
+
+	public interface IAudioParameters_Dolby_E_Const : IAudioParameters_Const
+	{
+	}
+
+	public interface IAudioParameters_Dolby_E : IAudioParameters_Dolby_E_Const, IAudioParameters
+	{
+	}
+
+	public interface IAudioParameters_MP3_Const : IAudioParameters_Const
+	{
+	}
+
+	public interface IAudioParameters_MP3 : IAudioParameters_MP3_Const, IAudioParameters
+	{
+	}
 }

@@ -15,4 +15,12 @@ namespace garbeto
 	{
 		nint WrappedObject { get; }
 	}
+
+	public interface IMetadataInfo_Const : IInfo_Const
+	{
+	}
+
+	public interface IMetadataInfo : IMetadataInfo_Const, IInfo
+	{
+	}
 }

@@ -147,4 +147,28 @@ namespace garbeto
 		new Int16 TemporalReference { set; }
 
 	}
+
+	public interface IVideoParameters_Mpeg1_Const : IVideoParameters_Const
+	{
+	}
+
+	public interface IVideoParameters_Mpeg1 : IVideoParameters_Mpeg1_Const, IVideoParameters
+	{
+	}
+
+	public interface IVideoParameters_Mpeg4_Visual_Const : IVideoParameters_Const
+	{
+	}
+
+	public interface IVideoParameters_Mpeg4_Visual : IVideoParameters_Mpeg4_Visual_Const, IVideoParameters
+	{
+	}
+
+	public interface IVideoParameters_VC1_Const : IVideoParameters_Const
+	{
+	}
+
+	public interface IVideoParameters_VC1 : IVideoParameters_VC1_Const, IVideoParameters
+	{
+	}
 }

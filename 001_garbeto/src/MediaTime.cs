@@ -42,6 +42,14 @@ namespace garbeto
     public Int64 _timeNumber;
   }// endclass
 
+  [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
+  internal struct CapiMediaTime
+  {
+    public UInt32 _editRate_factorDenominator;
+    public UInt32 _editRate_factorNumerator;
+    public Int64 _timeNumber;
+  }
+
   #endregion
 
 }// enddef namespace garbeto

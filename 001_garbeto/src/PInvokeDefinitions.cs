@@ -5,6 +5,8 @@ using System.Xml.Serialization;
 using System.Security.Cryptography;
 using System.Runtime.Versioning;
 
+namespace garbeto
+{
 /// <summary>
 /// Opaque handle to a native wide string; release it with garbetoWString_Delete.
 /// </summary>
@@ -98,6 +100,7 @@ internal class Wrapper_Helpers
   public static extern void garbetoResult_Delete(garbetoResult res);
   #endregion PInvoke Functions
 };
+}
 
 namespace garbeto
 {

@@ -29,5 +29,12 @@ namespace garbeto
     public UInt64 _numerator;
   } // endclass
 
+  [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
+  internal struct CapiRational
+  {
+    public UInt64 _denominator;
+    public UInt64 _numerator;
+  }
+
   #endregion
   }// enddef namespace garbeto

@@ -34,5 +34,14 @@ namespace garbeto
     public Int64 _durationNumber;
   }// endclass
 
+  [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
+  internal struct CapiTimeLimits
+  {
+    public UInt32 _editRate_factorDenominator;
+    public UInt32 _editRate_factorNumerator;
+    public Int64 _MediaTime_timeNumber;
+    public Int64 _durationNumber;
+  }
+
   #endregion
 }// enddef namespace garbeto
