@@ -1,0 +1,27 @@
+using System;
+using System.IO;
+using garbeto;
+
+namespace GarbetoExample
+{
+    public static class Program
+    {
+        public static void Main()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "garbeto-example");
+            Directory.CreateDirectory(folder);
+            IMediaFile_Const sine = Factories.CreateMediaFile(WrapperFormat.WAVE, Path.Combine(folder, "sine.wav"));
+            IMediaFile_Const extracted = Factories.CreateMediaFile(WrapperFormat.BWAVE, Path.Combine(folder, "extracted.wav"));
+            Console.WriteLine("media files: {0} ({1}), {2} ({3})", sine.GetPath(), sine.GetWrapperFormat(), extracted.GetPath(), extracted.GetWrapperFormat());
+
+            // A 440 Hz tone at half scale, one second long, generated at 44.1 kHz.
+            TestScenarios.GenerateSineAndExportTo48kWaveFile(sine, 0.5, 440, 1.0, 44100);
+            TestScenarios.ExtractAudioTracksFromMediaTo48kWaveFile(sine, extracted);
+            Console.WriteLine("{0}: {1} bytes", sine.GetPath(), new FileInfo(sine.GetPath()).Length);
+            Console.WriteLine("{0}: {1} bytes", extracted.GetPath(), new FileInfo(extracted.GetPath()).Length);
+
+            Console.WriteLine("info container:");
+            Console.Write(Factories.CreatePCM48KSingleChannelInfoContainer(null).GetPrettyPrint(2));
+        }
+    }
+}
