@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using garbeto;
+using garbeto.DotNetWrapper;
 
 namespace GarbetoExample
 {
@@ -22,6 +23,21 @@ namespace GarbetoExample
 
             Console.WriteLine("info container:");
             Console.Write(Factories.CreatePCM48KSingleChannelInfoContainer(null).GetPrettyPrint(2));
+
+            using (MediaToolWrapper tool = new MediaToolWrapper())
+            {
+                tool.Open(sine.GetPath());
+                MediaInfo info = tool.GetInfo();
+                Console.WriteLine("media tool: Tcin {0}, Tcduration {1}, FrameRate {2}, video {3}x{4}, {5} audio stream(s)",
+                    info.Tcin, info.Tcduration, info.FrameRate, info.VideoWidth, info.VideoHeight, info.NbAudio);
+                for (int i = 0; i < info.NbAudio; i++)
+                    Console.WriteLine("  audio stream {0}: {1} Hz, {2} bits, {3} channel(s), {4} ({5})", i, info.AudioStreams[i].SampleRate,
+                        info.AudioStreams[i].BitDepth, info.AudioStreams[i].NbChannels, info.AudioStreams[i].AudioCodec, info.AudioStreams[i].AudioCodecDll);
+                uint tcOut;
+                tool.GetTcOut(out tcOut);
+                Console.WriteLine("  TC out: {0}", tcOut);
+            }
+            Console.WriteLine("associated files: " + string.Join(", ", MediaToolWrapper.GetAssociatedMediaFiles(sine.GetPath(), 0)));
         }
     }
 }

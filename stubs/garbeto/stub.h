@@ -52,5 +52,6 @@ wave wave_resample(const wave *in, uint32_t rate);
 
 size_t utf16_length(const char16 *text);
 char *utf16_to_utf8(const char16 *text); /* malloc'd */
+char16 *utf8_to_utf16(const char *text);  /* malloc'd */
 
 #endif

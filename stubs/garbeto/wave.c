@@ -157,3 +157,23 @@ char *utf16_to_utf8(const char16 *text)
     *out = 0;
     return utf8;
 }
+
+char16 *utf8_to_utf16(const char *text)
+{
+    size_t length = strlen(text);
+    char16 *utf16 = malloc((2 * length + 1) * sizeof(char16)), *out = utf16;
+    for (const unsigned char *in = (const unsigned char *)text; *in != 0;) {
+        uint32_t c = *in++;
+        int more = c >= 0xF0 ? 3 : c >= 0xE0 ? 2 : c >= 0xC0 ? 1 : 0;
+        c &= more == 3 ? 0x07 : more == 2 ? 0x0F : more == 1 ? 0x1F : 0x7F;
+        for (; more > 0 && (*in & 0xC0) == 0x80; more--)
+            c = c << 6 | (*in++ & 0x3F);
+        if (c >= 0x10000) {
+            *out++ = (char16)(0xD800 + ((c - 0x10000) >> 10));
+            *out++ = (char16)(0xDC00 + ((c - 0x10000) & 0x3FF));
+        } else
+            *out++ = (char16)c;
+    }
+    *out = 0;
+    return utf16;
+}
