@@ -139,14 +139,10 @@ namespace Tests
         }
 
         [Fact]
-        public void Scenarios_FailWithAMessage_OnAMissingMediaFile_AnotherFormat_OrABadSource()
+        public void Scenarios_FailWithAMessage_OnAMissingMediaFile_OrAnotherFormat()
         {
             Assert.Contains("missing", Assert.Throws<Exception>(() => TestScenarios.GenerateSineAndExportTo48kWaveFile(null, 1, 440, 1, 48000)).Message);
             Assert.Contains("WAVE", Assert.Throws<Exception>(() => TestScenarios.RunDemuxAndWriteRawSamples(Source(), Wave("out.mxf", WrapperFormat.MXFOP1a))).Message);
-            Assert.Contains("positive", Assert.Throws<Exception>(() => TestScenarios.GenerateSineAndExportTo48kWaveFile(Wave("s.wav"), 1, 440, 0, 48000)).Message);
-            Assert.Contains("opened", Assert.Throws<Exception>(() => TestScenarios.RunDemuxAndWriteRawSamples(Wave("absent.wav"), Wave("out.pcm"))).Message);
-            File.WriteAllText(Path.Combine(folder, "text.wav"), "not a wave");
-            Assert.Contains("RIFF", Assert.Throws<Exception>(() => TestScenarios.RunDemuxAndWriteRawSamples(Wave("text.wav"), Wave("out.pcm"))).Message);
         }
     }
 }

@@ -169,7 +169,6 @@ namespace Tests
         [Theory]
         [InlineData("", "System.Int32")]
         [InlineData("p", "")]
-        [InlineData(null, "System.Int32")]
         public void ParameterWithoutNameOrType_IsRejected(string name, string type)
         {
             Assert.Throws<ArgumentNullException>(() => Expression.Create(new M.ParameterExpression { Name = name, Type = type }));

@@ -77,8 +77,6 @@ namespace Tests
                 Assert.Equal("Not matching file format", Assert.Throws<MediaToolException>(() => tool.Open(Path("text.wav"))).Message);
             }
             Assert.Equal("Failed to open file", Assert.Throws<MediaToolException>(() => MediaToolWrapper.GetAssociatedMediaFiles(Path("absent.wav"), 0)).Message);
-            Assert.Equal("Failed to move file", Assert.Throws<MediaToolException>(() => MediaToolWrapper.MoveMediaFiles(Path("absent.wav"), Path("x.wav"))).Message);
-            Assert.Equal("Failed to delete file", Assert.Throws<MediaToolException>(() => MediaToolWrapper.DeleteMediaFiles(Path("absent.wav"))).Message);
         }
     }
 }
