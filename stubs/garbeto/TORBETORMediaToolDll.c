@@ -137,6 +137,13 @@ static size_t stem_length(const char *name)
     return dot != NULL && dot != name ? (size_t)(dot - name) : strlen(name);
 }
 
+/* The file name that ends a path. */
+static const char *base_name(const char *path)
+{
+    const char *slash = strrchr(path, '/');
+    return slash != NULL ? slash + 1 : path;
+}
+
 /* The clip's files as paths: `path` first, then the other files of its folder that share its
  * name without extension. NULL when path is not a file. */
 static char **clip_files(const char *path, size_t *count)
@@ -144,8 +151,7 @@ static char **clip_files(const char *path, size_t *count)
     struct stat info;
     if (stat(path, &info) != 0 || !S_ISREG(info.st_mode))
         return NULL;
-    const char *slash = strrchr(path, '/');
-    const char *name = slash != NULL ? slash + 1 : path;
+    const char *name = base_name(path);
     size_t folder_length = name - path, stem = stem_length(name);
     char *folder = strndup(path, folder_length);
     DIR *directory = opendir(folder_length > 0 ? folder : ".");
@@ -169,6 +175,7 @@ static char **clip_files(const char *path, size_t *count)
     return files;
 }
 
+/* Also takes what clip_files gives for a missing path: NULL and 0. */
 static void free_files(char **files, size_t count)
 {
     for (size_t i = 0; i < count; i++)
@@ -204,11 +211,11 @@ EXPORT int32_t MoveMediaFilesW(const char16 *path, const char16 *targetPath)
     char *file = utf16_to_utf8(path), *target = utf16_to_utf8(targetPath);
     size_t found = 0;
     char **files = clip_files(file, &found);
-    const char *target_name = strrchr(target, '/') != NULL ? strrchr(target, '/') + 1 : target;
+    const char *target_name = base_name(target);
     size_t target_stem = (target_name - target) + stem_length(target_name);
     int32_t error = files == NULL ? error_failed_to_move_file : error_no;
     for (size_t i = 0; i < found; i++) {
-        const char *name = strrchr(files[i], '/') != NULL ? strrchr(files[i], '/') + 1 : files[i];
+        const char *name = base_name(files[i]);
         const char *extension = name + stem_length(name);
         char *moved = malloc(target_stem + strlen(extension) + 1);
         sprintf(moved, "%.*s%s", (int)target_stem, target, extension);
@@ -216,8 +223,7 @@ EXPORT int32_t MoveMediaFilesW(const char16 *path, const char16 *targetPath)
             error = error_failed_to_move_file;
         free(moved);
     }
-    if (files != NULL)
-        free_files(files, found);
+    free_files(files, found);
     free(file);
     free(target);
     return error;
@@ -232,8 +238,7 @@ EXPORT int32_t DeleteMediaFilesW(const char16 *path)
     char **files = clip_files(file, &found);
     for (size_t i = 0; i < found; i++)
         deleted += remove(files[i]) == 0;
-    if (files != NULL)
-        free_files(files, found);
+    free_files(files, found);
     free(file);
     return deleted > 0 ? error_no : error_failed_to_delete_file;
 }

@@ -4,13 +4,6 @@
 
 #include <stdio.h>
 #include <stdlib.h>
-#include <string.h>
-
-static garbetoResult result(const char *failure)
-{
-    garbetoResult r = { failure == NULL, failure };
-    return r;
-}
 
 static handle *new_handle(object *target)
 {
@@ -96,10 +89,9 @@ EXPORT garbetoResult garbetoCore_Factories_Mutable_CreateMediaFile(handle **retu
     *returnValue = NULL;
     if (path.buffer == NULL)
         return result("the media file has no path");
-    size_t bytes = (utf16_length(path.buffer) + 1) * sizeof(char16);
     *returnValue = new_object(MEDIA_FILE);
     (*returnValue)->target->format = wrapperFormat;
-    (*returnValue)->target->path = memcpy(malloc(bytes), path.buffer, bytes);
+    (*returnValue)->target->path = utf16_copy(path.buffer);
     return result(NULL);
 }
 
@@ -108,8 +100,7 @@ EXPORT garbetoResult garbetoCore_IMediaFile_Const_GetPath(handle *This, garbetoW
     returnValue->buffer = NULL;
     if (!is(This, MEDIA_FILE))
         return result("not a media file");
-    size_t bytes = (utf16_length(This->target->path) + 1) * sizeof(char16);
-    returnValue->buffer = memcpy(malloc(bytes), This->target->path, bytes);
+    returnValue->buffer = utf16_copy(This->target->path);
     return result(NULL);
 }
 

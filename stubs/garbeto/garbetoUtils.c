@@ -5,12 +5,6 @@
 #include <math.h>
 #include <stdlib.h>
 
-static garbetoResult result(const char *failure)
-{
-    garbetoResult r = { failure == NULL, failure };
-    return r;
-}
-
 /* The UTF-8 path of a WAVE or BWAVE media file, or NULL with *failure set. */
 static char *wave_path(const handle *mediaFile, const char **failure)
 {

@@ -15,6 +15,13 @@ typedef struct { int32_t success; const char *msg; } garbetoResult;
 typedef struct { char *buffer; } garbetoString;
 typedef struct { char16 *buffer; } garbetoWString;
 
+/* A success, or a failure with its static text. */
+static inline garbetoResult result(const char *failure)
+{
+    garbetoResult r = { failure == NULL, failure };
+    return r;
+}
+
 /* An engine object, shared by every handle to it and freed with the last one. */
 typedef enum { GENERIC_PARAMETERS = 1, INFO_CONTAINER, MEDIA_FILE } object_kind;
 typedef struct {
@@ -53,5 +60,6 @@ wave wave_resample(const wave *in, uint32_t rate);
 size_t utf16_length(const char16 *text);
 char *utf16_to_utf8(const char16 *text); /* malloc'd */
 char16 *utf8_to_utf16(const char *text);  /* malloc'd */
+char16 *utf16_copy(const char16 *text);    /* malloc'd */
 
 #endif

@@ -130,6 +130,12 @@ size_t utf16_length(const char16 *text)
     return length;
 }
 
+char16 *utf16_copy(const char16 *text)
+{
+    size_t bytes = (utf16_length(text) + 1) * sizeof(char16);
+    return memcpy(malloc(bytes), text, bytes);
+}
+
 char *utf16_to_utf8(const char16 *text)
 {
     size_t length = utf16_length(text);
