@@ -408,7 +408,10 @@ internal class IAudioSourceLegacyWrapper_Mutable_Wrapper : IAudioSourceLegacyWra
       // The pointers are copied into managed memory before the native vector is deleted at 383.
       // The result array always has the vector's length, with one element per entry.
       IntPtr[] _outputVector_Tmp = new IntPtr[_outputVector.size];
-      Marshal.Copy(_outputVector.buffer,_outputVector_Tmp,0,_outputVector.size);
+      if (_outputVector.size > 0)
+      {
+        Marshal.Copy(_outputVector.buffer,_outputVector_Tmp,0,_outputVector.size);
+      }
       IAudioSample_Const[] _outputVector2 = new IAudioSample_Const[_outputVector.size];
       for (int i = 0 ; i != _outputVector2.Length ; ++i)
       {
