@@ -159,7 +159,8 @@ internal class IAudioSelection_Mutable_Wrapper : IAudioSelection, IAudioSelectio
                     // The native vector is copied into a managed array, then freed, so the
                     // returned array is independent of native memory. Size 0 gives an empty array.
                     int[] _buffer_m = new int[_m.size];
-                    System.Runtime.InteropServices.Marshal.Copy( _m.buffer, _buffer_m, 0, _buffer_m.Length );
+                    if ( _m.size > 0 )
+                        System.Runtime.InteropServices.Marshal.Copy( _m.buffer, _buffer_m, 0, _buffer_m.Length );
                     Wrapper_Helpers.garbetoIntVector_Delete( _m );
 
                     
@@ -217,7 +218,8 @@ internal class IAudioSelection_Mutable_Wrapper : IAudioSelection, IAudioSelectio
                     // Matrix entries are copied out before the native vector is freed, so only the
                     // managed copy is returned.
                     int[] _m = new int[_buffer_m.size];
-                    System.Runtime.InteropServices.Marshal.Copy( _buffer_m.buffer, _m, 0, _m.Length );
+                    if ( _buffer_m.size > 0 )
+                        System.Runtime.InteropServices.Marshal.Copy( _buffer_m.buffer, _m, 0, _m.Length );
                     Wrapper_Helpers.garbetoIntVector_Delete( _buffer_m );
 
                     

@@ -68,7 +68,8 @@ internal class IChannelInfo_Const_Wrapper : IChannelInfo_Const, IDisposable
                     // The native vector is copied into a managed array and then freed, so the
                     // returned array stays valid. Size 0 gives an empty array, size 2 an int[2].
                     int[] _buffer_channels = new int[_channels.size];
-                    System.Runtime.InteropServices.Marshal.Copy( _channels.buffer, _buffer_channels, 0, _buffer_channels.Length );
+                    if ( _channels.size > 0 )
+                        System.Runtime.InteropServices.Marshal.Copy( _channels.buffer, _buffer_channels, 0, _buffer_channels.Length );
                     Wrapper_Helpers.garbetoInt32Vector_Delete( _channels );
 
                     

@@ -84,7 +84,8 @@ internal class IChannelInfo_Mutable_Wrapper : IChannelInfo, IChannelInfo_Const, 
                     // gone, so only the managed int[] may be returned. Size 0 gives an empty
                     // array.
                     int[] _buffer_channels = new int[_channels.size];
-                    System.Runtime.InteropServices.Marshal.Copy( _channels.buffer, _buffer_channels, 0, _buffer_channels.Length );
+                    if ( _channels.size > 0 )
+                        System.Runtime.InteropServices.Marshal.Copy( _channels.buffer, _buffer_channels, 0, _buffer_channels.Length );
                     Wrapper_Helpers.garbetoInt32Vector_Delete( _channels );
 
                     

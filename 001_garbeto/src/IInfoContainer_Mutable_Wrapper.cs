@@ -59,7 +59,8 @@ namespace garbeto
             // The native vector's pointer entries are copied into a managed array while the vector
             // is still alive. The copy must therefore come before garbetoVoidPtrVector_Delete.
             IntPtr[] out_outputListNative = new IntPtr[out_outputList.size];
-            Marshal.Copy(out_outputList.buffer, out_outputListNative, 0, out_outputList.size);
+            if (out_outputList.size > 0)
+                Marshal.Copy(out_outputList.buffer, out_outputListNative, 0, out_outputList.size);
             out_outputListIWrapper = new IAudioInfo_Const[out_outputList.size];
             for (int i = 0; i < out_outputListIWrapper.Length; ++i)
             {
@@ -94,7 +95,8 @@ namespace garbeto
             // Same copy-then-delete order as the audio list; the buffer must not be read after the
             // delete.
             IntPtr[] out_outputListNative = new IntPtr[out_outputList.size];
-            Marshal.Copy(out_outputList.buffer, out_outputListNative, 0, out_outputList.size);
+            if (out_outputList.size > 0)
+                Marshal.Copy(out_outputList.buffer, out_outputListNative, 0, out_outputList.size);
             out_outputListIWrapper = new IVideoInfo_Const[out_outputList.size];
             for (int i = 0; i < out_outputListIWrapper.Length; ++i)
             {
@@ -124,7 +126,8 @@ namespace garbeto
             IAncillaryInfo_Const[] out_outputListIWrapper;
             // Same copy-then-delete order as the audio list. Zero entries become null elements.
             IntPtr[] out_outputListNative = new IntPtr[out_outputList.size];
-            Marshal.Copy(out_outputList.buffer, out_outputListNative, 0, out_outputList.size);
+            if (out_outputList.size > 0)
+                Marshal.Copy(out_outputList.buffer, out_outputListNative, 0, out_outputList.size);
             out_outputListIWrapper = new IAncillaryInfo_Const[out_outputList.size];
             for (int i = 0; i < out_outputListIWrapper.Length; ++i)
             {

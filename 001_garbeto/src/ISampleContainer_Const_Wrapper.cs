@@ -88,7 +88,8 @@ namespace garbeto
             // size counts pointers, not bytes: 3 entries copy 3 IntPtr values, 12 bytes in a
             // 32-bit process and 24 in a 64-bit one.
             IntPtr[] temp_sampleList = new IntPtr[sampleList.size];
-            Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
+            if (sampleList.size > 0)
+                Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
             IAudioSample_Const[] returnVal = new IAudioSample_Const[sampleList.size];
             for (
             int i = 0; (i < returnVal.Length); i = (i + 1))
@@ -141,7 +142,8 @@ namespace garbeto
             }
             garbetoResult ret = ISampleContainer_Const_Pinvoke.garbetoCore_ISampleContainer_Const_GetAudioSampleList_parameters(this.WrappedConstObject, out sampleList, arg_parameters_native);
             IntPtr[] temp_sampleList = new IntPtr[sampleList.size];
-            Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
+            if (sampleList.size > 0)
+                Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
             IAudioSample_Const[] returnVal = new IAudioSample_Const[sampleList.size];
             for (
             int i = 0; (i < returnVal.Length); i = (i + 1))
@@ -178,7 +180,8 @@ namespace garbeto
             garbetoVoidPtrVector sampleList = new garbetoVoidPtrVector();
             garbetoResult ret = ISampleContainer_Const_Pinvoke.garbetoCore_ISampleContainer_Const_GetAudioSampleList(this.WrappedConstObject, out sampleList);
             IntPtr[] temp_sampleList = new IntPtr[sampleList.size];
-            Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
+            if (sampleList.size > 0)
+                Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
             IAudioSample_Const[] returnVal = new IAudioSample_Const[sampleList.size];
             for (
             int i = 0; (i < returnVal.Length); i = (i + 1))
@@ -227,7 +230,8 @@ namespace garbeto
             }
             garbetoResult ret = ISampleContainer_Const_Pinvoke.garbetoCore_ISampleContainer_Const_GetVideoSampleList_parameters_incompatible_parameters(this.WrappedConstObject, out sampleList, arg_parameters_native, arg_incompatible_parameters_native);
             IntPtr[] temp_sampleList = new IntPtr[sampleList.size];
-            Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
+            if (sampleList.size > 0)
+                Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
             IVideoSample_Const[] returnVal = new IVideoSample_Const[sampleList.size];
             for (
             int i = 0; (i < returnVal.Length); i = (i + 1))
@@ -272,7 +276,8 @@ namespace garbeto
             }
             garbetoResult ret = ISampleContainer_Const_Pinvoke.garbetoCore_ISampleContainer_Const_GetVideoSampleList_parameters(this.WrappedConstObject, out sampleList, arg_parameters_native);
             IntPtr[] temp_sampleList = new IntPtr[sampleList.size];
-            Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
+            if (sampleList.size > 0)
+                Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
             IVideoSample_Const[] returnVal = new IVideoSample_Const[sampleList.size];
             for (
             int i = 0; (i < returnVal.Length); i = (i + 1))
@@ -309,7 +314,8 @@ namespace garbeto
             garbetoVoidPtrVector sampleList = new garbetoVoidPtrVector();
             garbetoResult ret = ISampleContainer_Const_Pinvoke.garbetoCore_ISampleContainer_Const_GetVideoSampleList(this.WrappedConstObject, out sampleList);
             IntPtr[] temp_sampleList = new IntPtr[sampleList.size];
-            Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
+            if (sampleList.size > 0)
+                Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
             IVideoSample_Const[] returnVal = new IVideoSample_Const[sampleList.size];
             for (
             int i = 0; (i < returnVal.Length); i = (i + 1))

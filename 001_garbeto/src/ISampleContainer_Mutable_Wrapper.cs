@@ -102,7 +102,8 @@ namespace garbeto
             // size counts pointers, not bytes: 2 entries copy 2 IntPtr values, 16 bytes in a
             // 64-bit process.
             IntPtr[] temp_sampleList = new IntPtr[sampleList.size];
-            Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
+            if (sampleList.size > 0)
+                Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
             IAudioSample_Const[] returnVal = new IAudioSample_Const[sampleList.size];
             for (
             int i = 0; (i < returnVal.Length); i = (i + 1))
@@ -152,7 +153,8 @@ namespace garbeto
             // incompatible parameters.
             garbetoResult ret = ISampleContainer_Mutable_Pinvoke.garbetoCore_ISampleContainer_Mutable_GetAudioSampleList_parameters(this.WrappedObject, out sampleList, arg_parameters_native);
             IntPtr[] temp_sampleList = new IntPtr[sampleList.size];
-            Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
+            if (sampleList.size > 0)
+                Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
             IAudioSample_Const[] returnVal = new IAudioSample_Const[sampleList.size];
             for (
             int i = 0; (i < returnVal.Length); i = (i + 1))
@@ -189,7 +191,8 @@ namespace garbeto
             // Unfiltered list; same copy, wrap and free order as above.
             garbetoResult ret = ISampleContainer_Mutable_Pinvoke.garbetoCore_ISampleContainer_Mutable_GetAudioSampleList(this.WrappedObject, out sampleList);
             IntPtr[] temp_sampleList = new IntPtr[sampleList.size];
-            Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
+            if (sampleList.size > 0)
+                Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
             IAudioSample_Const[] returnVal = new IAudioSample_Const[sampleList.size];
             for (
             int i = 0; (i < returnVal.Length); i = (i + 1))
@@ -238,7 +241,8 @@ namespace garbeto
             // IVideoSample_Const_Wrapper.
             garbetoResult ret = ISampleContainer_Mutable_Pinvoke.garbetoCore_ISampleContainer_Mutable_GetVideoSampleList_parameters_incompatible_parameters(this.WrappedObject, out sampleList, arg_parameters_native, arg_incompatible_parameters_native);
             IntPtr[] temp_sampleList = new IntPtr[sampleList.size];
-            Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
+            if (sampleList.size > 0)
+                Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
             IVideoSample_Const[] returnVal = new IVideoSample_Const[sampleList.size];
             for (
             int i = 0; (i < returnVal.Length); i = (i + 1))
@@ -283,7 +287,8 @@ namespace garbeto
             // Video query without incompatible parameters, through the mutable handle.
             garbetoResult ret = ISampleContainer_Mutable_Pinvoke.garbetoCore_ISampleContainer_Mutable_GetVideoSampleList_parameters(this.WrappedObject, out sampleList, arg_parameters_native);
             IntPtr[] temp_sampleList = new IntPtr[sampleList.size];
-            Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
+            if (sampleList.size > 0)
+                Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
             IVideoSample_Const[] returnVal = new IVideoSample_Const[sampleList.size];
             for (
             int i = 0; (i < returnVal.Length); i = (i + 1))
@@ -320,7 +325,8 @@ namespace garbeto
             // Unfiltered video list through the mutable handle.
             garbetoResult ret = ISampleContainer_Mutable_Pinvoke.garbetoCore_ISampleContainer_Mutable_GetVideoSampleList(this.WrappedObject, out sampleList);
             IntPtr[] temp_sampleList = new IntPtr[sampleList.size];
-            Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
+            if (sampleList.size > 0)
+                Marshal.Copy(sampleList.buffer, temp_sampleList, 0, sampleList.size);
             IVideoSample_Const[] returnVal = new IVideoSample_Const[sampleList.size];
             for (
             int i = 0; (i < returnVal.Length); i = (i + 1))
