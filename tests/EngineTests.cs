@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Jobs G1-G10: Factories and TestScenarios through the native engine's stand-in.</summary>
+    /// <summary>Factories and TestScenarios through the native engine's stand-in.</summary>
     public class EngineTests : IDisposable
     {
         readonly string folder = WaveFile.TempFolder();

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Jobs G11-G14: MediaToolWrapper through the media tool's stand-in.</summary>
+    /// <summary>MediaToolWrapper through the media tool's stand-in.</summary>
     public class MediaToolTests : IDisposable
     {
         readonly string folder = WaveFile.TempFolder();

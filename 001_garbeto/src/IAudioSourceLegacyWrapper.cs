@@ -405,7 +405,7 @@ internal class IAudioSourceLegacyWrapper_Mutable_Wrapper : IAudioSourceLegacyWra
       garbetoResult garbetoResult = 
      IAudioSourceLegacyWrapper_Mutable_Pinvoke.garbetoWorkflow_IAudioSourceLegacyWrapper_Mutable_LockAudio_timeIn_sampleCountInEachChannel_usePreviousRef_timeoutInMs(WrappedObject, out _outputVector
      , timeIn_MementoOfObject, sampleCountInEachChannel, usePreviousRef__BOOL , timeoutInMs );
-      // The pointers are copied into managed memory before the native vector is deleted at 383.
+      // The pointers are copied into managed memory before the native vector is deleted below.
       // The result array always has the vector's length, with one element per entry.
       IntPtr[] _outputVector_Tmp = new IntPtr[_outputVector.size];
       if (_outputVector.size > 0)
