@@ -1,4 +1,4 @@
-/* Stand-in for the native media engine behind 001_garbeto (garbetoCore.dll, garbetoUtils.dll,
+/* Stand-in for the native media engine behind garbeto (garbetoCore.dll, garbetoUtils.dll,
  * TORBETORMediaToolDll.dll, log4cxxInitializer.dll), which can't be had here: what the stand-in's
  * libraries share. It understands 16-bit PCM WAVE files only. */
 #ifndef GARBETO_STUB_H
