@@ -40,7 +40,7 @@ namespace garbeto.DotNetWrapper
         internal static extern void DestroyArrayW(IntPtr array);
 
         [DllImport(MediaToolDllName, CallingConvention = CallingConvention.Cdecl)]
-        internal static extern MediaToolError GetAssociatedMediaFilesW(IntPtr filePath, out IntPtr associatedFilesArray, out int cout, int nFlags);
+        internal static extern MediaToolError GetAssociatedMediaFilesW(IntPtr filePath, out IntPtr associatedFilesArray, out int count, int nFlags);
 
         [DllImport(MediaToolDllName, CallingConvention = CallingConvention.Cdecl)]
         internal static extern MediaToolError MoveMediaFilesW(IntPtr filePath, IntPtr targetPath);
@@ -107,18 +107,18 @@ namespace garbeto.DotNetWrapper
             {
                 InitLogging();
                 IntPtr associatedFilesArray;
-                int cout;
+                int count;
                 IntPtr ptrFilePath = Marshal.StringToHGlobalUni(filePath);
-                MediaToolError err = GetAssociatedMediaFilesW(ptrFilePath, out associatedFilesArray, out cout, nFlags);
+                MediaToolError err = GetAssociatedMediaFilesW(ptrFilePath, out associatedFilesArray, out count, nFlags);
                 MediaToolException.HandleException(err);
                 Marshal.FreeHGlobal(ptrFilePath);
 
                 List<string> filesList = new List<string>();
-                for (int i = 0; i < cout; i++)
+                for (int i = 0; i < count; i++)
                 {
                     // Each entry is a native string pointer, so entry i sits at byte offset i *
                     // IntPtr.Size; on a 64-bit process entry 3 is at offset 24.
-                    IntPtr str = Marshal.ReadIntPtr(associatedFilesArray, (int)(i*IntPtr.Size));
+                    IntPtr str = Marshal.ReadIntPtr(associatedFilesArray, i*IntPtr.Size);
                     string s = Marshal.PtrToStringUni(str);
                     // The text is copied into a managed string first, so the native string can
                     // then be released.
