@@ -9,12 +9,12 @@ namespace garbeto
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_wrappedConstObject == (System.IntPtr)0) { return; }
+            if (_wrappedConstObject == System.IntPtr.Zero) { return; }
             IAudioParameters_Const_Pinvoke.garbetoCore_IAudioParameters_Const_SharedPtrDeleter(_wrappedConstObject);
-            _wrappedConstObject = (System.IntPtr)0;
+            _wrappedConstObject = System.IntPtr.Zero;
         }
 
-        private System.IntPtr _wrappedConstObject = (System.IntPtr)0;
+        private System.IntPtr _wrappedConstObject = System.IntPtr.Zero;
         public System.IntPtr WrappedConstObject { get { return _wrappedConstObject; } }
     }
 } //namespace garbeto

@@ -10,16 +10,16 @@ namespace garbeto
         {
             // Only the const handle is tested; once it is zero, later calls, including the
             // finalizer's, do nothing.
-            if (_wrappedConstObject == (System.IntPtr)0) { return; }
+            if (_wrappedConstObject == System.IntPtr.Zero) { return; }
             IAudioParameters_Mutable_Pinvoke.garbetoCore_IAudioParameters_Mutable_SharedPtrDeleter(_wrappedObject);
-            _wrappedObject = (System.IntPtr)0;
+            _wrappedObject = System.IntPtr.Zero;
             IAudioParameters_Const_Pinvoke.garbetoCore_IAudioParameters_Const_SharedPtrDeleter(_wrappedConstObject);
-            _wrappedConstObject = (System.IntPtr)0;
+            _wrappedConstObject = System.IntPtr.Zero;
         }
-        private System.IntPtr _wrappedObject = (System.IntPtr)0;
+        private System.IntPtr _wrappedObject = System.IntPtr.Zero;
         public System.IntPtr WrappedObject { get { return _wrappedObject; } }
 
-        private System.IntPtr _wrappedConstObject = (System.IntPtr)0;
+        private System.IntPtr _wrappedConstObject = System.IntPtr.Zero;
         public System.IntPtr WrappedConstObject { get { return _wrappedConstObject; } }
     }
 } //namespace garbeto

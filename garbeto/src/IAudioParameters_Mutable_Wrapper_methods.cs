@@ -34,7 +34,7 @@ namespace garbeto {
         {
             System.Boolean DotNetReturnVar;
             System.Int32 dotNetToGarbetoCoreVar1;
-            System.IntPtr dotNetToGarbetoCoreVar2 = (System.IntPtr)0;
+            System.IntPtr dotNetToGarbetoCoreVar2 = System.IntPtr.Zero;
             if (other != null) {
               dotNetToGarbetoCoreVar2 = other.WrappedConstObject;
             }
@@ -86,7 +86,7 @@ namespace garbeto {
         public void CopyFrom(
             IAudioParameters_Const frame)
         {
-            System.IntPtr dotNetToGarbetoCoreVar1 = (System.IntPtr)0;
+            System.IntPtr dotNetToGarbetoCoreVar1 = System.IntPtr.Zero;
             if (frame != null) {
               dotNetToGarbetoCoreVar1 = frame.WrappedConstObject;
             }

@@ -7,12 +7,12 @@ namespace garbeto
         {
             // Releases the single const handle and zeroes it, so later calls and the finalizer
             // return at once.
-            if (_wrappedConstObject == (System.IntPtr)0) { return; }
+            if (_wrappedConstObject == System.IntPtr.Zero) { return; }
             IVideoParameters_Const_Pinvoke.garbetoCore_IVideoParameters_Const_SharedPtrDeleter(_wrappedConstObject);
-            _wrappedConstObject = (System.IntPtr)0;
+            _wrappedConstObject = System.IntPtr.Zero;
         }
 
-        private System.IntPtr _wrappedConstObject = (System.IntPtr)0;
+        private System.IntPtr _wrappedConstObject = System.IntPtr.Zero;
         public System.IntPtr WrappedConstObject { get { return _wrappedConstObject; } }
     }
 } //namespace garbeto

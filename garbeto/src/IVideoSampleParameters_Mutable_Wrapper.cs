@@ -10,16 +10,16 @@ namespace garbeto
         protected virtual void Dispose(bool disposing)
         {
             // The const handle alone marks whether both handles are still held.
-            if (_wrappedConstObject == (System.IntPtr)0) { return; }
+            if (_wrappedConstObject == System.IntPtr.Zero) { return; }
             IVideoSampleParameters_Mutable_Pinvoke.garbetoCore_IVideoSampleParameters_Mutable_SharedPtrDeleter(_wrappedObject);
-            _wrappedObject = (System.IntPtr)0;
+            _wrappedObject = System.IntPtr.Zero;
             IVideoSampleParameters_Const_Pinvoke.garbetoCore_IVideoSampleParameters_Const_SharedPtrDeleter(_wrappedConstObject);
-            _wrappedConstObject = (System.IntPtr)0;
+            _wrappedConstObject = System.IntPtr.Zero;
         }
-        private System.IntPtr _wrappedObject = (System.IntPtr)0;
+        private System.IntPtr _wrappedObject = System.IntPtr.Zero;
         public System.IntPtr WrappedObject { get { return _wrappedObject; } }
 
-        private System.IntPtr _wrappedConstObject = (System.IntPtr)0;
+        private System.IntPtr _wrappedConstObject = System.IntPtr.Zero;
         public System.IntPtr WrappedConstObject { get { return _wrappedConstObject; } }
     }
 } //namespace garbeto

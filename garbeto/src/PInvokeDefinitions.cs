@@ -242,12 +242,12 @@ namespace garbeto
         // Transform MediaInfo->VideoCodecDllPtr in MediaInfo->VideoCodecDll
         VideoCodecDll = Marshal.PtrToStringAnsi(VideoCodecDllPtr);
         MediaToolWrapper.DestroyString(VideoCodecDllPtr);
-        VideoCodecDllPtr = (IntPtr)0;
+        VideoCodecDllPtr = IntPtr.Zero;
          
         // Transform MediaInfo->MetadataPtr in MediaInfo->Metadata
         Metadata = Marshal.PtrToStringAnsi(MetadataPtr);
         MediaToolWrapper.DestroyString(MetadataPtr);
-        MetadataPtr = (IntPtr)0;
+        MetadataPtr = IntPtr.Zero;
 
         // Needs AudioStreams to be allocated, for example by InitializeAudioStreams, or the loop
         // throws on null. All 16 slots are processed, not just NbAudio of them.
@@ -297,7 +297,7 @@ namespace garbeto
         // Transform AudioStreams->AudioCodecDllPtr in AudioStreams->AudioCodecDll
         AudioCodecDll = Marshal.PtrToStringAnsi(AudioCodecDllPtr);
         MediaToolWrapper.DestroyString(AudioCodecDllPtr);
-        AudioCodecDllPtr = (IntPtr)0;
+        AudioCodecDllPtr = IntPtr.Zero;
       }
     }
   #endregion structures content

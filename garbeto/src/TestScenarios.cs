@@ -12,7 +12,7 @@ namespace garbeto
     /// </summary>
     public static void GenerateSineAndExportTo48kWaveFile(IMediaFile_Const mediaFile, double gain, double frequency, double durationSeconds, uint samplingFrequency)
     {
-      IntPtr cmediaFile = (IntPtr)0;
+      IntPtr cmediaFile = IntPtr.Zero;
       if (mediaFile != null)
         cmediaFile = mediaFile.WrappedConstObject;
       // The native call reports failure through success == 0 and an ANSI message pointer instead
@@ -36,10 +36,10 @@ namespace garbeto
     /// </summary>
     public static void ExtractAudioTracksFromMediaTo48kWaveFile(IMediaFile_Const sourceMediaFile, IMediaFile_Const outputMediaFile)
     {
-      IntPtr csourceMediaFile = (IntPtr)0;
+      IntPtr csourceMediaFile = IntPtr.Zero;
       if (sourceMediaFile != null)
         csourceMediaFile = sourceMediaFile.WrappedConstObject;
-      IntPtr coutputMediaFile = (IntPtr)0;
+      IntPtr coutputMediaFile = IntPtr.Zero;
       if (outputMediaFile != null)
         coutputMediaFile = outputMediaFile.WrappedConstObject;
       garbetoResult cresult = TestScenarios_Mutable_Pinvoke.garbetoUtils_TestScenarios_Mutable_ExtractAudioTracksFromMediaTo48kWaveFile(csourceMediaFile, coutputMediaFile);
@@ -53,10 +53,10 @@ namespace garbeto
 
     public static void ExtractAudioTracksReverseFromMediaTo48kWaveFile(IMediaFile_Const sourceMediaFile, IMediaFile_Const outputMediaFile)
     {
-      IntPtr csourceMediaFile = (IntPtr)0;
+      IntPtr csourceMediaFile = IntPtr.Zero;
       if (sourceMediaFile != null)
         csourceMediaFile = sourceMediaFile.WrappedConstObject;
-      IntPtr coutputMediaFile = (IntPtr)0;
+      IntPtr coutputMediaFile = IntPtr.Zero;
       if (outputMediaFile != null)
         coutputMediaFile = outputMediaFile.WrappedConstObject;
       garbetoResult cresult = TestScenarios_Mutable_Pinvoke.garbetoUtils_TestScenarios_Mutable_ExtractAudioTracksReverseFromMediaTo48kWaveFile(csourceMediaFile, coutputMediaFile);
@@ -74,10 +74,10 @@ namespace garbeto
     /// </summary>
     public static void RunScenarioTestOnMediaTo48kWaveFile(IMediaFile_Const sourceMediaFile, IMediaFile_Const outputMediaFile, ScenarioTestSource scenarioType)
     {
-      IntPtr csourceMediaFile = (IntPtr)0;
+      IntPtr csourceMediaFile = IntPtr.Zero;
       if (sourceMediaFile != null)
         csourceMediaFile = sourceMediaFile.WrappedConstObject;
-      IntPtr coutputMediaFile = (IntPtr)0;
+      IntPtr coutputMediaFile = IntPtr.Zero;
       if (outputMediaFile != null)
         coutputMediaFile = outputMediaFile.WrappedConstObject;
       garbetoResult cresult = TestScenarios_Mutable_Pinvoke.garbetoUtils_TestScenarios_Mutable_RunScenarioTestOnMediaTo48kWaveFile(csourceMediaFile, coutputMediaFile, (int)scenarioType);
@@ -91,10 +91,10 @@ namespace garbeto
 
     public static void RunDemuxAndWriteRawSamples(IMediaFile_Const sourceMediaFile, IMediaFile_Const outputMediaFile)
     {
-      IntPtr csourceMediaFile = (IntPtr)0;
+      IntPtr csourceMediaFile = IntPtr.Zero;
       if (sourceMediaFile != null)
         csourceMediaFile = sourceMediaFile.WrappedConstObject;
-      IntPtr coutputMediaFile = (IntPtr)0;
+      IntPtr coutputMediaFile = IntPtr.Zero;
       if (outputMediaFile != null)
         coutputMediaFile = outputMediaFile.WrappedConstObject;
       garbetoResult cresult = TestScenarios_Mutable_Pinvoke.garbetoUtils_TestScenarios_Mutable_RunDemuxAndWriteRawSamples(csourceMediaFile, coutputMediaFile);
@@ -108,10 +108,10 @@ namespace garbeto
 
     public static void ExtractAllTracksFromDemuxerToFile(IMediaFile_Const sourceMediaFile, IMediaFile_Const outputMediaFile)
     {
-      IntPtr csourceMediaFile = (IntPtr)0;
+      IntPtr csourceMediaFile = IntPtr.Zero;
       if (sourceMediaFile != null)
         csourceMediaFile = sourceMediaFile.WrappedConstObject;
-      IntPtr coutputMediaFile = (IntPtr)0;
+      IntPtr coutputMediaFile = IntPtr.Zero;
       if (outputMediaFile != null)
         coutputMediaFile = outputMediaFile.WrappedConstObject;
       garbetoResult cresult = TestScenarios_Mutable_Pinvoke.garbetoUtils_TestScenarios_Mutable_ExtractAllTracksFromDemuxerToFile(csourceMediaFile, coutputMediaFile);
@@ -128,10 +128,10 @@ namespace garbeto
     /// </summary>
     public static void ExtractTracksFromMediaFileLegacyAndWriteRawSamples(IMediaFile_Const sourceMediaFile, IMediaFile_Const outputMediaFile, uint numChannels)
     {
-      IntPtr csourceMediaFile = (IntPtr)0;
+      IntPtr csourceMediaFile = IntPtr.Zero;
       if (sourceMediaFile != null)
         csourceMediaFile = sourceMediaFile.WrappedConstObject;
-      IntPtr coutputMediaFile = (IntPtr)0;
+      IntPtr coutputMediaFile = IntPtr.Zero;
       if (outputMediaFile != null)
         coutputMediaFile = outputMediaFile.WrappedConstObject;
       garbetoResult cresult = TestScenarios_Mutable_Pinvoke.garbetoUtils_TestScenarios_Mutable_ExtractTracksFromMediaFileLegacyAndWriteRawSamples(csourceMediaFile, coutputMediaFile, numChannels);
