@@ -19,10 +19,10 @@ namespace garbeto
       byte b2 = System.Convert.ToByte(ch2);
       byte b3 = System.Convert.ToByte(ch3);
       int value = 0;
-      value += (int)b0;
-      value += (int)(b1<<8);
-      value += (int)(b2<<16);
-      value += (int)(b3<<24);
+      value += b0;
+      value += b1 << 8;
+      value += b2 << 16;
+      value += b3 << 24;
       return value;
     }
   };

@@ -376,7 +376,7 @@ __return_value = (garbeto.ACodecFamily)(garbetoCore_enum_ACodecFamily);
 		
 
 		garbetoResult __garbeto_result = IAudioParameters_Mpeg_Mutable_Pinvoke.garbetoCore_IAudioParameters_Mpeg_Mutable_GetAudioSampleRate(WrappedObject,out value);
-__return_value = (uint)(value);
+__return_value = value;
 	if(__garbeto_result.success == 0)
 	{
 		System.String msg = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(__garbeto_result.msg);

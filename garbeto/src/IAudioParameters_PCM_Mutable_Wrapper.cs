@@ -103,7 +103,7 @@ namespace garbeto
         public void SetEndianness(EndiannessType value)
         {
    
-            EndiannessType cpp_value = (EndiannessType)(value);
+            EndiannessType cpp_value = value;
 
             garbetoResult result = IAudioParameters_PCM_Mutable_Pinvoke.garbetoCore_IAudioParameters_PCM_Mutable_SetEndianness(WrappedObject, (int)cpp_value);
 
@@ -137,7 +137,7 @@ namespace garbeto
         public void SetAudioMuxing(AudioMuxing value)
         {
    
-            AudioMuxing cpp_value = (AudioMuxing)(value);
+            AudioMuxing cpp_value = value;
 
             garbetoResult result = IAudioParameters_PCM_Mutable_Pinvoke.garbetoCore_IAudioParameters_PCM_Mutable_SetAudioMuxing(WrappedObject, (int)cpp_value);
 
@@ -169,7 +169,7 @@ namespace garbeto
         public void SetPCMType(AudioPCMType value)
         {
    
-            AudioPCMType cpp_value = (AudioPCMType)(value);
+            AudioPCMType cpp_value = value;
 
             garbetoResult result = IAudioParameters_PCM_Mutable_Pinvoke.garbetoCore_IAudioParameters_PCM_Mutable_SetPCMType(WrappedObject, (int)cpp_value);
 
@@ -203,9 +203,9 @@ namespace garbeto
         public void SetSampleSize(byte value)
         {
    
-            byte cpp_value = (byte)(value);
+            byte cpp_value = value;
 
-            garbetoResult result = IAudioParameters_PCM_Mutable_Pinvoke.garbetoCore_IAudioParameters_PCM_Mutable_SetSampleSize(WrappedObject, (byte)cpp_value);
+            garbetoResult result = IAudioParameters_PCM_Mutable_Pinvoke.garbetoCore_IAudioParameters_PCM_Mutable_SetSampleSize(WrappedObject, cpp_value);
 
             if (result.success == 0)
             {
@@ -237,9 +237,9 @@ namespace garbeto
         public void SetBitsDepth(byte value)
         {
    
-            byte cpp_value = (byte)(value);
+            byte cpp_value = value;
 
-            garbetoResult result = IAudioParameters_PCM_Mutable_Pinvoke.garbetoCore_IAudioParameters_PCM_Mutable_SetBitsDepth(WrappedObject, (byte)cpp_value);
+            garbetoResult result = IAudioParameters_PCM_Mutable_Pinvoke.garbetoCore_IAudioParameters_PCM_Mutable_SetBitsDepth(WrappedObject, cpp_value);
 
             if (result.success == 0)
             {
@@ -256,9 +256,9 @@ namespace garbeto
         public void SetAudioSampleRate(uint audioSampleRate)
         {
    
-            uint cpp_audioSampleRate = (uint)(audioSampleRate);
+            uint cpp_audioSampleRate = audioSampleRate;
 
-            garbetoResult result = IAudioParameters_PCM_Mutable_Pinvoke.garbetoCore_IAudioParameters_PCM_Mutable_SetAudioSampleRate(WrappedObject, (uint)cpp_audioSampleRate);
+            garbetoResult result = IAudioParameters_PCM_Mutable_Pinvoke.garbetoCore_IAudioParameters_PCM_Mutable_SetAudioSampleRate(WrappedObject, cpp_audioSampleRate);
 
             if (result.success == 0)
             {

@@ -29,12 +29,12 @@ internal class IMetadata_As11Core_Const_Wrapper : IMetadata_As11Core_Const {
 	{
 		// A zero handle means the object was already released, so repeated Dispose calls and the
 		// later finalizer do nothing.
-		if(_wrappedConstObject == (global::System.IntPtr) 0)
+		if(_wrappedConstObject == 0)
 			return;
 
 		IMetadata_As11Core_Const_Pinvoke.garbetoCore_IMetadata_As11Core_Const_SharedPtrDeleter(_wrappedConstObject);
 		// Clearing the handle keeps the deleter from running twice on the same native object.
-		_wrappedConstObject = (global::System.IntPtr) 0;
+		_wrappedConstObject = 0;
 	}
 
 	~IMetadata_As11Core_Const_Wrapper() { 

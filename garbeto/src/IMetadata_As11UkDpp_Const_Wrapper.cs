@@ -1116,7 +1116,7 @@ internal class IMetadata_As11UkDpp_Const_Wrapper : IMetadata_As11UkDpp_Const, IM
 		short retVal;
 		/* unmanaged types:System.Int16 */ short retValUnmanaged;
 		garbetoResult res = IMetadata_As11UkDpp_Const_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Const_GetCompletionDateYear(WrappedConstObject, out retValUnmanaged);
-		retVal = (short)retValUnmanaged;
+		retVal = retValUnmanaged;
 		if(res.success == 0)
 		{
 			string errorStr = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(res.msg);

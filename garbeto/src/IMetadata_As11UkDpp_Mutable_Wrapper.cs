@@ -188,7 +188,7 @@ namespace garbeto
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetProductionNumber(WrappedObject, out nativeMethod_response);
 		// Any non-zero flag counts as set, so 1 and -1 both give true. The conversion runs before
 		// the success check, but a failed call throws, so the value is then never returned.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		// The flag is only meaningful when this check passes.
@@ -267,7 +267,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetSynopsis(WrappedObject, out nativeMethod_response);
 		// Non-zero means set. A failed call throws before this value is returned.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -343,7 +343,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetOriginator(WrappedObject, out nativeMethod_response);
 		// Any non-zero int reads as set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -409,7 +409,7 @@ namespace garbeto
 
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetCopyrightYear(WrappedObject, out nativeMethod_response);
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -485,7 +485,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetOtherIdentifier(WrappedObject, out nativeMethod_response);
 		// Non-zero means set. Failure throws instead of returning false.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -559,7 +559,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetOtherIdentifierType(WrappedObject, out nativeMethod_response);
 		// Tracked separately from IsSetOtherIdentifier.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -633,7 +633,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetGenre(WrappedObject, out nativeMethod_response);
 		// Any non-zero flag counts as set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -707,7 +707,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetDistributor(WrappedObject, out nativeMethod_response);
 		// Non-zero means set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -774,7 +774,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetPictureRatioNumerator(WrappedObject, out nativeMethod_response);
 		// Tracked separately from the denominator's IsSet flag.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -838,7 +838,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetPictureRatioDenominator(WrappedObject, out nativeMethod_response);
 		// Non-zero means the denominator has been set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -863,7 +863,7 @@ namespace garbeto
 		int nativeMethod_raw_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_GetIs3D(WrappedObject, out nativeMethod_raw_response);
 		// Non-zero reads as true, so 1 and 2 both give true.
-		nativeMethod_response = nativeMethod_raw_response != (int)0;
+		nativeMethod_response = nativeMethod_raw_response != 0;
 
 		
 		if (nativeMethod_result.success == 0)
@@ -884,7 +884,7 @@ namespace garbeto
 	public void SetIs3D(bool value)
 	{
 		// true is sent as 1 and false as 0. These are the only two values this wrapper passes.
-		garbetoResult nativeMethod_response = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_SetIs3D(WrappedObject, value ? (int)1: (int)0);
+		garbetoResult nativeMethod_response = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_SetIs3D(WrappedObject, value ? 1 : 0);
 
 
 		if (nativeMethod_response.success == 0)
@@ -905,7 +905,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetIs3D(WrappedObject, out nativeMethod_response);
 		// Reports whether Is3D was set, which is separate from the Is3D value itself.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -976,7 +976,7 @@ namespace garbeto
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetType3D(WrappedObject, out nativeMethod_response);
 		// Type3D is set through its own call, and setting Is3D does not change this flag from the
 		// wrapper side.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -1001,7 +1001,7 @@ namespace garbeto
 		int nativeMethod_raw_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_GetProductPlacement(WrappedObject, out nativeMethod_raw_response);
 		// Non-zero means product placement is present.
-		nativeMethod_response = nativeMethod_raw_response != (int)0;
+		nativeMethod_response = nativeMethod_raw_response != 0;
 
 		
 		if (nativeMethod_result.success == 0)
@@ -1022,7 +1022,7 @@ namespace garbeto
 	public void SetProductPlacement(bool value)
 	{
 		// true becomes 1 and false becomes 0 before crossing to native code.
-		garbetoResult nativeMethod_response = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_SetProductPlacement(WrappedObject, value ? (int)1: (int)0);
+		garbetoResult nativeMethod_response = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_SetProductPlacement(WrappedObject, value ? 1 : 0);
 
 
 		if (nativeMethod_response.success == 0)
@@ -1043,7 +1043,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetProductPlacement(WrappedObject, out nativeMethod_response);
 		// Non-zero means set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -1110,7 +1110,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetPsePass(WrappedObject, out nativeMethod_response);
 		// Non-zero means set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -1184,7 +1184,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetPseManufacturer(WrappedObject, out nativeMethod_response);
 		// Non-zero means set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -1258,7 +1258,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetPseVersion(WrappedObject, out nativeMethod_response);
 		// Non-zero means set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -1332,7 +1332,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetVideoComments(WrappedObject, out nativeMethod_response);
 		// Non-zero means set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -1406,7 +1406,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetSecondaryAudioLanguage(WrappedObject, out nativeMethod_response);
 		// Tracked separately from TertiaryAudioLanguage.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -1480,7 +1480,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetTertiaryAudioLanguage(WrappedObject, out nativeMethod_response);
 		// Non-zero means set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -1547,7 +1547,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetCompliantAudioStandard(WrappedObject, out nativeMethod_response);
 		// Non-zero means set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -1621,7 +1621,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetAudioComments(WrappedObject, out nativeMethod_response);
 		// Non-zero means set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -1685,7 +1685,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetLineUpDuration(WrappedObject, out nativeMethod_response);
 		// Non-zero means set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -1749,7 +1749,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetIdentClockDuration(WrappedObject, out nativeMethod_response);
 		// Non-zero means set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -1773,7 +1773,7 @@ namespace garbeto
 		// The raw int is converted to bool below, where non-zero means true.
 		int nativeMethod_raw_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_GetAudioDescriptionPresent(WrappedObject, out nativeMethod_raw_response);
-		nativeMethod_response = nativeMethod_raw_response != (int)0;
+		nativeMethod_response = nativeMethod_raw_response != 0;
 
 		
 		if (nativeMethod_result.success == 0)
@@ -1794,7 +1794,7 @@ namespace garbeto
 	public void SetAudioDescriptionPresent(bool value)
 	{
 		// Sent as 1 for true and 0 for false.
-		garbetoResult nativeMethod_response = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_SetAudioDescriptionPresent(WrappedObject, value ? (int)1: (int)0);
+		garbetoResult nativeMethod_response = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_SetAudioDescriptionPresent(WrappedObject, value ? 1 : 0);
 
 
 		if (nativeMethod_response.success == 0)
@@ -1815,7 +1815,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetAudioDescriptionPresent(WrappedObject, out nativeMethod_response);
 		// Tracked separately from AudioDescriptionType.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -1881,7 +1881,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetAudioDescriptionType(WrappedObject, out nativeMethod_response);
 		// Non-zero means set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -1905,7 +1905,7 @@ namespace garbeto
 		int nativeMethod_raw_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_GetOpenCaptionsPresent(WrappedObject, out nativeMethod_raw_response);
 		// Non-zero means open captions are present.
-		nativeMethod_response = nativeMethod_raw_response != (int)0;
+		nativeMethod_response = nativeMethod_raw_response != 0;
 
 		
 		if (nativeMethod_result.success == 0)
@@ -1926,7 +1926,7 @@ namespace garbeto
 	public void SetOpenCaptionsPresent(bool value)
 	{
 		// true is sent as 1 and false as 0.
-		garbetoResult nativeMethod_response = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_SetOpenCaptionsPresent(WrappedObject, value ? (int)1: (int)0);
+		garbetoResult nativeMethod_response = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_SetOpenCaptionsPresent(WrappedObject, value ? 1 : 0);
 
 
 		if (nativeMethod_response.success == 0)
@@ -1947,7 +1947,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetOpenCaptionsPresent(WrappedObject, out nativeMethod_response);
 		// Tracked separately from OpenCaptionsType and OpenCaptionsLanguage.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -2013,7 +2013,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetOpenCaptionsType(WrappedObject, out nativeMethod_response);
 		// Non-zero means set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -2087,7 +2087,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetOpenCaptionsLanguage(WrappedObject, out nativeMethod_response);
 		// Non-zero means set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -2154,7 +2154,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetSigningPresent(WrappedObject, out nativeMethod_response);
 		// Non-zero means set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -2220,7 +2220,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetSignLanguage(WrappedObject, out nativeMethod_response);
 		// Non-zero means set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -2285,7 +2285,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetCompletionDateYear(WrappedObject, out nativeMethod_response);
 		// Non-zero means the year has been set, independent of month and day.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -2350,7 +2350,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetCompletionDateMonth(WrappedObject, out nativeMethod_response);
 		// Non-zero means set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -2415,7 +2415,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetCompletionDateDay(WrappedObject, out nativeMethod_response);
 		// Non-zero means set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -2439,7 +2439,7 @@ namespace garbeto
 		int nativeMethod_raw_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_GetTextlessElementsExist(WrappedObject, out nativeMethod_raw_response);
 		// Non-zero reads as true.
-		nativeMethod_response = nativeMethod_raw_response != (int)0;
+		nativeMethod_response = nativeMethod_raw_response != 0;
 
 		
 		if (nativeMethod_result.success == 0)
@@ -2460,7 +2460,7 @@ namespace garbeto
 	public void SetTextlessElementsExist(bool value)
 	{
 		// Sent as 1 for true and 0 for false.
-		garbetoResult nativeMethod_response = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_SetTextlessElementsExist(WrappedObject, value ? (int)1: (int)0);
+		garbetoResult nativeMethod_response = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_SetTextlessElementsExist(WrappedObject, value ? 1 : 0);
 
 
 		if (nativeMethod_response.success == 0)
@@ -2481,7 +2481,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetTextlessElementsExist(WrappedObject, out nativeMethod_response);
 		// Non-zero means set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -2505,7 +2505,7 @@ namespace garbeto
 		int nativeMethod_raw_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_GetProgrammeHasText(WrappedObject, out nativeMethod_raw_response);
 		// Non-zero means the programme has text.
-		nativeMethod_response = nativeMethod_raw_response != (int)0;
+		nativeMethod_response = nativeMethod_raw_response != 0;
 
 		
 		if (nativeMethod_result.success == 0)
@@ -2526,7 +2526,7 @@ namespace garbeto
 	public void SetProgrammeHasText(bool value)
 	{
 		// true becomes 1 and false becomes 0 before the native call.
-		garbetoResult nativeMethod_response = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_SetProgrammeHasText(WrappedObject, value ? (int)1: (int)0);
+		garbetoResult nativeMethod_response = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_SetProgrammeHasText(WrappedObject, value ? 1 : 0);
 
 
 		if (nativeMethod_response.success == 0)
@@ -2547,7 +2547,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetProgrammeHasText(WrappedObject, out nativeMethod_response);
 		// Tracked separately from ProgrammeTextLanguage.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -2621,7 +2621,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetProgrammeTextLanguage(WrappedObject, out nativeMethod_response);
 		// Non-zero means set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -2695,7 +2695,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetContactEmail(WrappedObject, out nativeMethod_response);
 		// Non-zero means set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)
@@ -2769,7 +2769,7 @@ namespace garbeto
 		int nativeMethod_response = 0;
 		garbetoResult nativeMethod_result = IMetadata_As11UkDpp_Mutable_Pinvoke.garbetoCore_IMetadata_As11UkDpp_Mutable_IsSetContactTelephoneNo(WrappedObject, out nativeMethod_response);
 		// Non-zero means set.
-		managedMethod_response = nativeMethod_response != (int)0;
+		managedMethod_response = nativeMethod_response != 0;
 
 
 		if (nativeMethod_result.success == 0)

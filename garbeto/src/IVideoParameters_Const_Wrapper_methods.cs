@@ -63,7 +63,7 @@ namespace garbeto {
         {
             System.UInt32 dotNetToGarbetoCoreVar1;
             garbetoResult GarbetoCoreReturnVar = IVideoParameters_Const_Pinvoke.garbetoCore_IVideoParameters_Const_GetVideoStoredWidth(WrappedConstObject, out dotNetToGarbetoCoreVar1);
-            System.UInt32 DotNetReturnVar = (System.UInt32) dotNetToGarbetoCoreVar1;
+            System.UInt32 DotNetReturnVar = dotNetToGarbetoCoreVar1;
             if (GarbetoCoreReturnVar.success == 0) {
               System.String GarbetoCoreErrorMsg = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(GarbetoCoreReturnVar.msg);
               throw new System.Exception(GarbetoCoreErrorMsg);
@@ -79,7 +79,7 @@ namespace garbeto {
         {
             System.UInt32 dotNetToGarbetoCoreVar1;
             garbetoResult GarbetoCoreReturnVar = IVideoParameters_Const_Pinvoke.garbetoCore_IVideoParameters_Const_GetVideoStoredHeight(WrappedConstObject, out dotNetToGarbetoCoreVar1);
-            System.UInt32 DotNetReturnVar = (System.UInt32) dotNetToGarbetoCoreVar1;
+            System.UInt32 DotNetReturnVar = dotNetToGarbetoCoreVar1;
             if (GarbetoCoreReturnVar.success == 0) {
               System.String GarbetoCoreErrorMsg = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(GarbetoCoreReturnVar.msg);
               throw new System.Exception(GarbetoCoreErrorMsg);

@@ -51,7 +51,7 @@ namespace garbeto
             var returnValue = (DvCodec)returnCValue;
             // A success byte of zero means the native call failed. msg then holds ANSI error text,
             // which is rethrown as a plain Exception.
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);
@@ -65,7 +65,7 @@ namespace garbeto
             int returnCValue;
             garbetoResult callResult = IVideoParameters_DV_Const_Pinvoke.garbetoCore_IVideoParameters_DV_Const_GetVideoCodecFamily(this.WrappedConstObject, out returnCValue);
             var returnValue = (VCodecFamily)returnCValue;
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);
@@ -79,7 +79,7 @@ namespace garbeto
             int returnCValue;
             garbetoResult callResult = IVideoParameters_DV_Const_Pinvoke.garbetoCore_IVideoParameters_DV_Const_GetCodecVariant(this.WrappedConstObject, out returnCValue);
             var returnValue = (CodecVariant)returnCValue;
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);
@@ -93,7 +93,7 @@ namespace garbeto
             int returnCValue;
             garbetoResult callResult = IVideoParameters_DV_Const_Pinvoke.garbetoCore_IVideoParameters_DV_Const_GetVideoChroma(this.WrappedConstObject, out returnCValue);
             var returnValue = (VideoChroma)returnCValue;
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);
@@ -107,7 +107,7 @@ namespace garbeto
             UInt32 returnCValue;
             // The stored width arrives as an unsigned integer and is returned unchanged.
             garbetoResult callResult = IVideoParameters_DV_Const_Pinvoke.garbetoCore_IVideoParameters_DV_Const_GetVideoStoredWidth(this.WrappedConstObject, out returnCValue);
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);
@@ -120,7 +120,7 @@ namespace garbeto
         {
             UInt32 returnCValue;
             garbetoResult callResult = IVideoParameters_DV_Const_Pinvoke.garbetoCore_IVideoParameters_DV_Const_GetVideoStoredHeight(this.WrappedConstObject, out returnCValue);
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);
@@ -140,7 +140,7 @@ namespace garbeto
             string returnValue = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(returnCValueAsGarbetoString.buffer);
             Wrapper_Helpers.garbetoString_Delete(returnCValueAsGarbetoString);
             
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);

@@ -58,7 +58,7 @@ namespace garbeto
             var returnValue = (DvCodec)returnCValue;
             // A zero success byte means the native call failed. msg holds ANSI error text, which
             // becomes the exception message.
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);
@@ -72,7 +72,7 @@ namespace garbeto
             // Convert.ToInt32 passes the enum's underlying integer with no range check on this
             // side.
             garbetoResult callResult = IVideoParameters_DV_Mutable_Pinvoke.garbetoCore_IVideoParameters_DV_Mutable_SetDvCodec(this.WrappedObject, Convert.ToInt32(value));
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);
@@ -85,7 +85,7 @@ namespace garbeto
             int returnCValue;
             garbetoResult callResult = IVideoParameters_DV_Mutable_Pinvoke.garbetoCore_IVideoParameters_DV_Mutable_GetVideoCodecFamily(this.WrappedObject, out returnCValue);
             var returnValue = (VCodecFamily)returnCValue;
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);
@@ -99,7 +99,7 @@ namespace garbeto
             int returnCValue;
             garbetoResult callResult = IVideoParameters_DV_Mutable_Pinvoke.garbetoCore_IVideoParameters_DV_Mutable_GetCodecVariant(this.WrappedObject, out returnCValue);
             var returnValue = (CodecVariant)returnCValue;
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);
@@ -113,7 +113,7 @@ namespace garbeto
             int returnCValue;
             garbetoResult callResult = IVideoParameters_DV_Mutable_Pinvoke.garbetoCore_IVideoParameters_DV_Mutable_GetVideoChroma(this.WrappedObject, out returnCValue);
             var returnValue = (VideoChroma)returnCValue;
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);
@@ -127,7 +127,7 @@ namespace garbeto
             UInt32 returnCValue;
             // The stored width arrives as an unsigned integer and is returned with no conversion.
             garbetoResult callResult = IVideoParameters_DV_Mutable_Pinvoke.garbetoCore_IVideoParameters_DV_Mutable_GetVideoStoredWidth(this.WrappedObject, out returnCValue);
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);
@@ -140,7 +140,7 @@ namespace garbeto
         {
             UInt32 returnCValue;
             garbetoResult callResult = IVideoParameters_DV_Mutable_Pinvoke.garbetoCore_IVideoParameters_DV_Mutable_GetVideoStoredHeight(this.WrappedObject, out returnCValue);
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);
@@ -163,7 +163,7 @@ namespace garbeto
                 param_frame = frame.WrappedConstObject;
             }
             garbetoResult callResult = IVideoParameters_DV_Mutable_Pinvoke.garbetoCore_IVideoParameters_DV_Mutable_CopyFrom(this.WrappedObject, param_frame);
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);
@@ -182,7 +182,7 @@ namespace garbeto
             string returnValue = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(returnCValueAsGarbetoString.buffer);
             Wrapper_Helpers.garbetoString_Delete(returnCValueAsGarbetoString);
             
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);

@@ -17,7 +17,7 @@ namespace garbeto
         public void Dispose()
         {
             Dispose(true);
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
         protected virtual void Dispose(bool disposing)
         {
@@ -164,7 +164,7 @@ namespace garbeto
         public void Dispose()
         {
             Dispose(true);
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
         protected virtual void Dispose(bool disposing)
         {

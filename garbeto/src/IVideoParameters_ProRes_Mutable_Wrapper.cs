@@ -59,7 +59,7 @@ namespace garbeto
             var returnValue = (ProResCodecVariant)returnCValue;
             // A success byte of zero marks a failed native call. In that case msg points to an
             // ANSI error text, which becomes the exception message.
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);
@@ -73,7 +73,7 @@ namespace garbeto
             // Convert.ToInt32 sends the enum's underlying integer, so the native side receives the
             // raw value with no range check here.
             garbetoResult callResult = IVideoParameters_ProRes_Mutable_Pinvoke.garbetoCore_IVideoParameters_ProRes_Mutable_SetProResCodecVariant(this.WrappedObject, Convert.ToInt32(value));
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);
@@ -86,7 +86,7 @@ namespace garbeto
             int returnCValue;
             garbetoResult callResult = IVideoParameters_ProRes_Mutable_Pinvoke.garbetoCore_IVideoParameters_ProRes_Mutable_GetVideoCodecFamily(this.WrappedObject, out returnCValue);
             var returnValue = (VCodecFamily)returnCValue;
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);
@@ -100,7 +100,7 @@ namespace garbeto
             int returnCValue;
             garbetoResult callResult = IVideoParameters_ProRes_Mutable_Pinvoke.garbetoCore_IVideoParameters_ProRes_Mutable_GetCodecVariant(this.WrappedObject, out returnCValue);
             var returnValue = (CodecVariant)returnCValue;
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);
@@ -114,7 +114,7 @@ namespace garbeto
             int returnCValue;
             garbetoResult callResult = IVideoParameters_ProRes_Mutable_Pinvoke.garbetoCore_IVideoParameters_ProRes_Mutable_GetVideoChroma(this.WrappedObject, out returnCValue);
             var returnValue = (VideoChroma)returnCValue;
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);
@@ -129,7 +129,7 @@ namespace garbeto
             // no conversion.
             UInt32 returnCValue;
             garbetoResult callResult = IVideoParameters_ProRes_Mutable_Pinvoke.garbetoCore_IVideoParameters_ProRes_Mutable_GetVideoStoredWidth(this.WrappedObject, out returnCValue);
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);
@@ -142,7 +142,7 @@ namespace garbeto
         {
             UInt32 returnCValue;
             garbetoResult callResult = IVideoParameters_ProRes_Mutable_Pinvoke.garbetoCore_IVideoParameters_ProRes_Mutable_GetVideoStoredHeight(this.WrappedObject, out returnCValue);
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);
@@ -165,7 +165,7 @@ namespace garbeto
                 param_frame = frame.WrappedConstObject;
             }
             garbetoResult callResult = IVideoParameters_ProRes_Mutable_Pinvoke.garbetoCore_IVideoParameters_ProRes_Mutable_CopyFrom(this.WrappedObject, param_frame);
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);
@@ -187,7 +187,7 @@ namespace garbeto
             string returnValue = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(returnCValueAsGarbetoString.buffer);
             Wrapper_Helpers.garbetoString_Delete(returnCValueAsGarbetoString);
             
-            if(callResult.success == (byte)0)
+            if(callResult.success == 0)
             {
                 string errorMessage = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(callResult.msg);
                 throw new System.Exception(errorMessage);

@@ -18,7 +18,7 @@ namespace garbeto
         public void Dispose()
         {
             Dispose(true);
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
         protected virtual void Dispose(bool disposing)
         {

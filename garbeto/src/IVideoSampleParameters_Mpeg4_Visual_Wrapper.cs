@@ -16,7 +16,7 @@ namespace garbeto
         public void Dispose()
         {
             Dispose(true);
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
         protected virtual void Dispose(bool disposing)
         {
@@ -49,7 +49,7 @@ namespace garbeto
         public void Dispose()
         {
             Dispose(true);
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
         protected virtual void Dispose(bool disposing)
         {
