@@ -33,13 +33,12 @@ namespace garbeto {
         {
             System.UInt32 dotNetToGarbetoCoreVar1;
             garbetoResult GarbetoCoreReturnVar = IAudioParameters_Const_Pinvoke.garbetoCore_IAudioParameters_Const_GetAudioSampleRate(WrappedConstObject, out dotNetToGarbetoCoreVar1);
-            System.UInt32 DotNetReturnVar = dotNetToGarbetoCoreVar1;
             if (GarbetoCoreReturnVar.success == 0) {
               System.String GarbetoCoreErrorMsg = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(GarbetoCoreReturnVar.msg);
               throw new System.Exception(GarbetoCoreErrorMsg);
             }
             Wrapper_Helpers.garbetoResult_Delete(GarbetoCoreReturnVar);
-            return DotNetReturnVar;
+            return dotNetToGarbetoCoreVar1;
         }
 
         public System.String GetPrettyPrint()

@@ -105,13 +105,12 @@ internal class IAudioParameters_MP3_Mutable_Wrapper: IAudioParameters_MP3, IDisp
     public UInt32 GetAudioSampleRate() {
         UInt32 c_ret_val;
         garbetoResult pinvoke_result = IAudioParameters_MP3_Mutable_Pinvoke.garbetoCore_IAudioParameters_MP3_Mutable_GetAudioSampleRate(WrappedObject, out c_ret_val);
-        var cs_ret_val = c_ret_val;
         if (pinvoke_result.success == 0) {
             string message = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(pinvoke_result.msg);
             throw new System.Exception(message);
         }
         Wrapper_Helpers.garbetoResult_Delete(pinvoke_result);
-        return cs_ret_val;
+        return c_ret_val;
     }
     // method CopyFrom wrapper
     public void CopyFrom(IAudioParameters_Const frame) {

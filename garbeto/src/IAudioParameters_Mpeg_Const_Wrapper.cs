@@ -48,26 +48,24 @@ internal class IAudioParameters_Mpeg_Const_Wrapper: IAudioParameters_Mpeg_Const,
         // The channel count is returned as native code reports it. Nothing here checks it against
         // the sample or byte counts per packet.
         garbetoResult pinvoke_result = IAudioParameters_Mpeg_Const_Pinvoke.garbetoCore_IAudioParameters_Mpeg_Const_GetNumberOfChannelsPerPacket(WrappedConstObject, out c_ret_val);
-        var cs_ret_val = c_ret_val;
         if (pinvoke_result.success == 0) {
             string message = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(pinvoke_result.msg);
             throw new System.Exception(message);
         }
         Wrapper_Helpers.garbetoResult_Delete(pinvoke_result);
-        return cs_ret_val;
+        return c_ret_val;
     }
     // method GetNumberOfSamplesPerPacket wrapper
     public UInt32 GetNumberOfSamplesPerPacket() {
         UInt32 c_ret_val;
         // The sample count per packet is taken as reported, with no range check or conversion.
         garbetoResult pinvoke_result = IAudioParameters_Mpeg_Const_Pinvoke.garbetoCore_IAudioParameters_Mpeg_Const_GetNumberOfSamplesPerPacket(WrappedConstObject, out c_ret_val);
-        var cs_ret_val = c_ret_val;
         if (pinvoke_result.success == 0) {
             string message = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(pinvoke_result.msg);
             throw new System.Exception(message);
         }
         Wrapper_Helpers.garbetoResult_Delete(pinvoke_result);
-        return cs_ret_val;
+        return c_ret_val;
     }
     // method GetNumberOfBytesPerPacket wrapper
     public UInt32 GetNumberOfBytesPerPacket() {
@@ -75,13 +73,12 @@ internal class IAudioParameters_Mpeg_Const_Wrapper: IAudioParameters_Mpeg_Const,
         // The byte count per packet is read directly. It is not computed here from the bit rate or
         // the sample count.
         garbetoResult pinvoke_result = IAudioParameters_Mpeg_Const_Pinvoke.garbetoCore_IAudioParameters_Mpeg_Const_GetNumberOfBytesPerPacket(WrappedConstObject, out c_ret_val);
-        var cs_ret_val = c_ret_val;
         if (pinvoke_result.success == 0) {
             string message = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(pinvoke_result.msg);
             throw new System.Exception(message);
         }
         Wrapper_Helpers.garbetoResult_Delete(pinvoke_result);
-        return cs_ret_val;
+        return c_ret_val;
     }
     // method GetBitRate wrapper
     public UInt32 GetBitRate() {
@@ -89,13 +86,12 @@ internal class IAudioParameters_Mpeg_Const_Wrapper: IAudioParameters_Mpeg_Const,
         // The bit rate is returned as read, with no unit conversion or range check on the managed
         // side.
         garbetoResult pinvoke_result = IAudioParameters_Mpeg_Const_Pinvoke.garbetoCore_IAudioParameters_Mpeg_Const_GetBitRate(WrappedConstObject, out c_ret_val);
-        var cs_ret_val = c_ret_val;
         if (pinvoke_result.success == 0) {
             string message = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(pinvoke_result.msg);
             throw new System.Exception(message);
         }
         Wrapper_Helpers.garbetoResult_Delete(pinvoke_result);
-        return cs_ret_val;
+        return c_ret_val;
     }
     // method GetBitRatePerChannel wrapper
     public UInt32 GetBitRatePerChannel() {
@@ -103,13 +99,12 @@ internal class IAudioParameters_Mpeg_Const_Wrapper: IAudioParameters_Mpeg_Const,
         // This value is read from native code on its own. It is not worked out here from BitRate
         // and NumberOfChannelsPerPacket, so the three come from separate calls.
         garbetoResult pinvoke_result = IAudioParameters_Mpeg_Const_Pinvoke.garbetoCore_IAudioParameters_Mpeg_Const_GetBitRatePerChannel(WrappedConstObject, out c_ret_val);
-        var cs_ret_val = c_ret_val;
         if (pinvoke_result.success == 0) {
             string message = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(pinvoke_result.msg);
             throw new System.Exception(message);
         }
         Wrapper_Helpers.garbetoResult_Delete(pinvoke_result);
-        return cs_ret_val;
+        return c_ret_val;
     }
     // method GetAudioCodecFamily wrapper
     public ACodecFamily GetAudioCodecFamily() {
@@ -131,13 +126,12 @@ internal class IAudioParameters_Mpeg_Const_Wrapper: IAudioParameters_Mpeg_Const,
     public UInt32 GetAudioSampleRate() {
         UInt32 c_ret_val;
         garbetoResult pinvoke_result = IAudioParameters_Mpeg_Const_Pinvoke.garbetoCore_IAudioParameters_Mpeg_Const_GetAudioSampleRate(WrappedConstObject, out c_ret_val);
-        var cs_ret_val = c_ret_val;
         if (pinvoke_result.success == 0) {
             string message = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(pinvoke_result.msg);
             throw new System.Exception(message);
         }
         Wrapper_Helpers.garbetoResult_Delete(pinvoke_result);
-        return cs_ret_val;
+        return c_ret_val;
     }
     // method GetPrettyPrint wrapper
     public string GetPrettyPrint() {

@@ -103,9 +103,8 @@ namespace garbeto
         public void SetEndianness(EndiannessType value)
         {
    
-            EndiannessType cpp_value = value;
 
-            garbetoResult result = IAudioParameters_PCM_Mutable_Pinvoke.garbetoCore_IAudioParameters_PCM_Mutable_SetEndianness(WrappedObject, (int)cpp_value);
+            garbetoResult result = IAudioParameters_PCM_Mutable_Pinvoke.garbetoCore_IAudioParameters_PCM_Mutable_SetEndianness(WrappedObject, (int)value);
 
             if (result.success == 0)
             {
@@ -137,9 +136,8 @@ namespace garbeto
         public void SetAudioMuxing(AudioMuxing value)
         {
    
-            AudioMuxing cpp_value = value;
 
-            garbetoResult result = IAudioParameters_PCM_Mutable_Pinvoke.garbetoCore_IAudioParameters_PCM_Mutable_SetAudioMuxing(WrappedObject, (int)cpp_value);
+            garbetoResult result = IAudioParameters_PCM_Mutable_Pinvoke.garbetoCore_IAudioParameters_PCM_Mutable_SetAudioMuxing(WrappedObject, (int)value);
 
             if (result.success == 0)
             {
@@ -169,9 +167,8 @@ namespace garbeto
         public void SetPCMType(AudioPCMType value)
         {
    
-            AudioPCMType cpp_value = value;
 
-            garbetoResult result = IAudioParameters_PCM_Mutable_Pinvoke.garbetoCore_IAudioParameters_PCM_Mutable_SetPCMType(WrappedObject, (int)cpp_value);
+            garbetoResult result = IAudioParameters_PCM_Mutable_Pinvoke.garbetoCore_IAudioParameters_PCM_Mutable_SetPCMType(WrappedObject, (int)value);
 
             if (result.success == 0)
             {
@@ -203,9 +200,8 @@ namespace garbeto
         public void SetSampleSize(byte value)
         {
    
-            byte cpp_value = value;
 
-            garbetoResult result = IAudioParameters_PCM_Mutable_Pinvoke.garbetoCore_IAudioParameters_PCM_Mutable_SetSampleSize(WrappedObject, cpp_value);
+            garbetoResult result = IAudioParameters_PCM_Mutable_Pinvoke.garbetoCore_IAudioParameters_PCM_Mutable_SetSampleSize(WrappedObject, value);
 
             if (result.success == 0)
             {
@@ -237,9 +233,8 @@ namespace garbeto
         public void SetBitsDepth(byte value)
         {
    
-            byte cpp_value = value;
 
-            garbetoResult result = IAudioParameters_PCM_Mutable_Pinvoke.garbetoCore_IAudioParameters_PCM_Mutable_SetBitsDepth(WrappedObject, cpp_value);
+            garbetoResult result = IAudioParameters_PCM_Mutable_Pinvoke.garbetoCore_IAudioParameters_PCM_Mutable_SetBitsDepth(WrappedObject, value);
 
             if (result.success == 0)
             {
@@ -256,9 +251,8 @@ namespace garbeto
         public void SetAudioSampleRate(uint audioSampleRate)
         {
    
-            uint cpp_audioSampleRate = audioSampleRate;
 
-            garbetoResult result = IAudioParameters_PCM_Mutable_Pinvoke.garbetoCore_IAudioParameters_PCM_Mutable_SetAudioSampleRate(WrappedObject, cpp_audioSampleRate);
+            garbetoResult result = IAudioParameters_PCM_Mutable_Pinvoke.garbetoCore_IAudioParameters_PCM_Mutable_SetAudioSampleRate(WrappedObject, audioSampleRate);
 
             if (result.success == 0)
             {

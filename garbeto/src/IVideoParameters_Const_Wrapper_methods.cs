@@ -63,13 +63,12 @@ namespace garbeto {
         {
             System.UInt32 dotNetToGarbetoCoreVar1;
             garbetoResult GarbetoCoreReturnVar = IVideoParameters_Const_Pinvoke.garbetoCore_IVideoParameters_Const_GetVideoStoredWidth(WrappedConstObject, out dotNetToGarbetoCoreVar1);
-            System.UInt32 DotNetReturnVar = dotNetToGarbetoCoreVar1;
             if (GarbetoCoreReturnVar.success == 0) {
               System.String GarbetoCoreErrorMsg = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(GarbetoCoreReturnVar.msg);
               throw new System.Exception(GarbetoCoreErrorMsg);
             }
             Wrapper_Helpers.garbetoResult_Delete(GarbetoCoreReturnVar);
-            return DotNetReturnVar;
+            return dotNetToGarbetoCoreVar1;
         }
 
         /// <summary>
@@ -79,13 +78,12 @@ namespace garbeto {
         {
             System.UInt32 dotNetToGarbetoCoreVar1;
             garbetoResult GarbetoCoreReturnVar = IVideoParameters_Const_Pinvoke.garbetoCore_IVideoParameters_Const_GetVideoStoredHeight(WrappedConstObject, out dotNetToGarbetoCoreVar1);
-            System.UInt32 DotNetReturnVar = dotNetToGarbetoCoreVar1;
             if (GarbetoCoreReturnVar.success == 0) {
               System.String GarbetoCoreErrorMsg = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(GarbetoCoreReturnVar.msg);
               throw new System.Exception(GarbetoCoreErrorMsg);
             }
             Wrapper_Helpers.garbetoResult_Delete(GarbetoCoreReturnVar);
-            return DotNetReturnVar;
+            return dotNetToGarbetoCoreVar1;
         }
 
         /// <summary>
