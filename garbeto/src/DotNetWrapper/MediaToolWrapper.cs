@@ -189,12 +189,15 @@ namespace garbeto.DotNetWrapper
                 return;
             }
 
+            _disposed = true;
             MediaToolError err = DeleteInstance(_instance);
-            MediaToolException.HandleException(err);
             // This pairs with the logging started in the constructor.
             ShutdownLog4cxx();
-
-            _disposed = true;
+            // An error is not thrown on the finalizer thread, where it would end the process.
+            if (disposing)
+            {
+                MediaToolException.HandleException(err);
+            }
         }
 
         public void Dispose()
