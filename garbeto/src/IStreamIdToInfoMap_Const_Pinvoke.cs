@@ -30,10 +30,7 @@ namespace garbeto
     [DllImport("garbetoCore.dll", CallingConvention = CallingConvention.Cdecl)]
     public static extern garbetoResult garbetoCore_IStreamIdToInfoMap_Const_GetVideoInfo(IntPtr This, out IntPtr returnValue, garbetoString streamId);
 
-    /// <summary>
-    /// This has no out value either; only the returned result is available to the caller.
-    /// </summary>
     [DllImport("garbetoCore.dll", CallingConvention = CallingConvention.Cdecl)]
-    public static extern garbetoResult garbetoCore_IStreamIdToInfoMap_Const_GetMetadataInfo(IntPtr This, garbetoString streamId);
+    public static extern garbetoResult garbetoCore_IStreamIdToInfoMap_Const_GetMetadataInfo(IntPtr This, out IntPtr returnValue, garbetoString streamId);
   }
 }

@@ -143,17 +143,19 @@ namespace garbeto
             return outresult_outputInfo;
         }
 
-        /// <summary>
-        /// Nothing is returned; the only observable outcome is an exception when the native status
-        /// reports failure.
-        /// </summary>
-        public void GetMetadataInfo(string streamId)
+        public IMetadataInfo_Const GetMetadataInfo(string streamId)
         {
+            IntPtr ptr_outresult_outputInfo;
             IntPtr streamId_p1 = Marshal.StringToHGlobalAnsi(streamId);
             garbetoString streamId_p1_wrapper = new garbetoString();
             streamId_p1_wrapper.buffer = streamId_p1;
 
-            garbetoResult result = IStreamIdToInfoMap_Const_Pinvoke.garbetoCore_IStreamIdToInfoMap_Const_GetMetadataInfo(WrappedConstObject, streamId_p1_wrapper);
+            garbetoResult result = IStreamIdToInfoMap_Const_Pinvoke.garbetoCore_IStreamIdToInfoMap_Const_GetMetadataInfo(WrappedConstObject, out ptr_outresult_outputInfo, streamId_p1_wrapper);
+            IMetadataInfo_Const outresult_outputInfo = null;
+            if (ptr_outresult_outputInfo != IntPtr.Zero)
+            {
+                outresult_outputInfo = new IMetadataInfo_Const_Wrapper(ptr_outresult_outputInfo);
+            }
             // Freed before the status check, so it is released whether or not the call succeeded.
             Marshal.FreeHGlobal(streamId_p1);
             if (result.success == 0)
@@ -162,6 +164,7 @@ namespace garbeto
                 throw new Exception(managedStringMsg);
             }
             Wrapper_Helpers.garbetoResult_Delete(result);
+            return outresult_outputInfo;
         }
     }
 }

@@ -34,12 +34,8 @@ namespace garbeto
     [DllImport("garbetoCore.dll", CallingConvention = CallingConvention.Cdecl)]
     public static extern garbetoResult garbetoCore_IStreamIdToInfoMap_Mutable_GetVideoInfo(IntPtr This, out IntPtr returnValue, garbetoString streamId);
 
-    /// <summary>
-    /// Unlike the other getters, this one has no out value, so only the returned result carries
-    /// information.
-    /// </summary>
     [DllImport("garbetoCore.dll", CallingConvention = CallingConvention.Cdecl)]
-    public static extern garbetoResult garbetoCore_IStreamIdToInfoMap_Mutable_GetMetadataInfo(IntPtr This, garbetoString streamId);
+    public static extern garbetoResult garbetoCore_IStreamIdToInfoMap_Mutable_GetMetadataInfo(IntPtr This, out IntPtr returnValue, garbetoString streamId);
 
     /// <summary>
     /// infoPtr is handed to the map under streamId; the result reports whether the insert

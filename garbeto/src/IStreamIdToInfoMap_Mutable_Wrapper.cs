@@ -170,16 +170,19 @@ namespace garbeto
 			return outInfo;
 		}
 
-		/// <summary>
-		/// Nothing is returned to the caller. Only failure is reported, as an exception.
-		/// </summary>
-		public void GetMetadataInfo(string streamId)
+		public IMetadataInfo_Const GetMetadataInfo(string streamId)
 		{
+			IntPtr outInfoPtr;
 			IntPtr streamIdStringBufferPtr = Marshal.StringToHGlobalAnsi(streamId);
 			garbetoString streamIdGarbetoString = new garbetoString();
 			streamIdGarbetoString.buffer = streamIdStringBufferPtr;
-			garbetoResult results = IStreamIdToInfoMap_Mutable_Pinvoke.garbetoCore_IStreamIdToInfoMap_Mutable_GetMetadataInfo(this.WrappedObject, streamIdGarbetoString);
+			garbetoResult results = IStreamIdToInfoMap_Mutable_Pinvoke.garbetoCore_IStreamIdToInfoMap_Mutable_GetMetadataInfo(this.WrappedObject, out outInfoPtr, streamIdGarbetoString);
 
+			IMetadataInfo_Const outInfo = null;
+			if (outInfoPtr != IntPtr.Zero)
+			{
+				outInfo = new IMetadataInfo_Const_Wrapper(outInfoPtr);
+			}
 			Marshal.FreeHGlobal(streamIdStringBufferPtr);
 
 			if (results.success == 0)
@@ -189,6 +192,7 @@ namespace garbeto
 			}
 
 			Wrapper_Helpers.garbetoResult_Delete(results);
+			return outInfo;
 		}
 
 		public void AddInfo(string streamId, IMetadataInfo_Const infoPtr)

@@ -12,10 +12,7 @@ namespace garbeto
 		IAncillaryInfo_Const GetAncillaryInfo(string streamId);
 		IAudioInfo_Const GetAudioInfo(string streamId);
 		IVideoInfo_Const GetVideoInfo(string streamId);
-		/// <summary>
-		/// Returns nothing, unlike the other getters.
-		/// </summary>
-		void GetMetadataInfo(string streamId);
+		IMetadataInfo_Const GetMetadataInfo(string streamId);
 	}
 
 	public interface IStreamIdToInfoMap : IStreamIdToInfoMap_Const
