@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Factories and TestScenarios through the native engine's stand-in.</summary>
+    /// <summary>Factories and TestScenarios through the native engine's stand-in, and MediaTime.</summary>
     public class EngineTests : IDisposable
     {
         readonly string folder = WaveFile.TempFolder();
@@ -143,6 +143,13 @@ namespace Tests
         {
             Assert.Contains("missing", Assert.Throws<Exception>(() => TestScenarios.GenerateSineAndExportTo48kWaveFile(null, 1, 440, 1, 48000)).Message);
             Assert.Contains("WAVE", Assert.Throws<Exception>(() => TestScenarios.RunDemuxAndWriteRawSamples(Source(), Wave("out.mxf", WrapperFormat.MXFOP1a))).Message);
+        }
+
+        [Fact]
+        public void MediaTime_KeepsTheEditRateNumeratorOverDenominator()
+        {
+            MediaTime time = new MediaTime(25, 1, 100);
+            Assert.Equal((25u, 1u), (time._editRate_factorNumerator, time._editRate_factorDenominator));
         }
     }
 }

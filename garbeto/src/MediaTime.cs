@@ -7,14 +7,10 @@ namespace garbeto
   // shall be a structure with everything public
   public struct MediaTime
   {
-    /// <summary>
-    /// Stores the first argument in _editRate_factorDenominator and the second in
-    /// _editRate_factorNumerator, exactly as written.
-    /// </summary>
     public MediaTime(uint numerator, uint denominator, long timeNumber)
     {
-      _editRate_factorDenominator = numerator;
-      _editRate_factorNumerator = denominator;
+      _editRate_factorDenominator = denominator;
+      _editRate_factorNumerator = numerator;
       _timeNumber = timeNumber;
     }
 
